@@ -62,6 +62,17 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
             return __destination__;
         }
 
+        private global::System.Linq.Expressions.Expression<global::System.Func<global::VelsaRix.ADP.Menus.Shared.DTOs.Menu.MenuDTO, global::VelsaRix.ADP.Menus.Data.Entities.Menu>> ShiftMapperProjection_VelsaRix_ADP_Menus_Shared_DTOs_Menu_MenuDTO_To_VelsaRix_ADP_Menus_Data_Entities_Menu => _ShiftMapperProjection_VelsaRix_ADP_Menus_Shared_DTOs_Menu_MenuDTO_To_VelsaRix_ADP_Menus_Data_Entities_Menu ??= Customizations.Compose<global::VelsaRix.ADP.Menus.Shared.DTOs.Menu.MenuDTO, global::VelsaRix.ADP.Menus.Data.Entities.Menu>(source => new global::VelsaRix.ADP.Menus.Data.Entities.Menu
+        {
+            BasicModelCode = source.BasicModelCode,
+            VehicleModelID = global::ShiftMapper.ValueConverter.ParseOrNull<long>(source.VehicleModel == null ? null : source.VehicleModel.Value, "MenuDTO.VehicleModel.Value -> Menu.VehicleModelID"),
+            CreateDate = source.CreateDate,
+            LastSaveDate = source.LastSaveDate,
+            CreatedByUserID = global::ShiftMapper.ValueConverter.ParseOrNull<long>(source.CreatedByUserID, "MenuDTO.CreatedByUserID -> Menu.CreatedByUserID"),
+            LastSavedByUserID = global::ShiftMapper.ValueConverter.ParseOrNull<long>(source.LastSavedByUserID, "MenuDTO.LastSavedByUserID -> Menu.LastSavedByUserID"),
+            IsDeleted = source.IsDeleted,
+        });
+
         public global::System.Linq.IQueryable<TDestination> ProjectTo<TDestination>(
             global::System.Linq.IQueryable<global::VelsaRix.ADP.Menus.Shared.DTOs.Menu.MenuDTO> source)
         {
@@ -379,6 +390,17 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
             __destination__.IsDeleted = __source__.IsDeleted;
             return __destination__;
         }
+
+        private global::System.Linq.Expressions.Expression<global::System.Func<global::VelsaRix.ADP.Menus.Shared.DTOs.MenuVersion.MenuVersionDTO, global::VelsaRix.ADP.Menus.Data.Entities.MenuVersion>> ShiftMapperProjection_VelsaRix_ADP_Menus_Shared_DTOs_MenuVersion_MenuVersionDTO_To_VelsaRix_ADP_Menus_Data_Entities_MenuVersion => _ShiftMapperProjection_VelsaRix_ADP_Menus_Shared_DTOs_MenuVersion_MenuVersionDTO_To_VelsaRix_ADP_Menus_Data_Entities_MenuVersion ??= Customizations.Compose<global::VelsaRix.ADP.Menus.Shared.DTOs.MenuVersion.MenuVersionDTO, global::VelsaRix.ADP.Menus.Data.Entities.MenuVersion>(source => new global::VelsaRix.ADP.Menus.Data.Entities.MenuVersion
+        {
+            Version = source.Version,
+            VersionDateTime = source.VersionDateTime,
+            CreateDate = source.CreateDate,
+            LastSaveDate = source.LastSaveDate,
+            CreatedByUserID = global::ShiftMapper.ValueConverter.ParseOrNull<long>(source.CreatedByUserID, "MenuVersionDTO.CreatedByUserID -> MenuVersion.CreatedByUserID"),
+            LastSavedByUserID = global::ShiftMapper.ValueConverter.ParseOrNull<long>(source.LastSavedByUserID, "MenuVersionDTO.LastSavedByUserID -> MenuVersion.LastSavedByUserID"),
+            IsDeleted = source.IsDeleted,
+        });
 
         public global::System.Linq.IQueryable<TDestination> ProjectTo<TDestination>(
             global::System.Linq.IQueryable<global::VelsaRix.ADP.Menus.Shared.DTOs.MenuVersion.MenuVersionDTO> source)

@@ -16,7 +16,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
                 // The projection is built once and cached in the backing field; later reads return
                 // the same expression tree, so changes made by Customizations after the first read
                 // are not picked up.
-                return this._ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_ReplacementItem_To_VelsaRix_ADP_Menus_Shared_DTOs_ReplcamentItem_ReplacementItemListDTO ?? (this._ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_ReplacementItem_To_VelsaRix_ADP_Menus_Shared_DTOs_ReplcamentItem_ReplacementItemListDTO = this.Customizations.Compose(source => new global::VelsaRix.ADP.Menus.Shared.DTOs.ReplcamentItem.ReplacementItemListDTO()
+                return this._ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_ReplacementItem_To_VelsaRix_ADP_Menus_Shared_DTOs_ReplcamentItem_ReplacementItemListDTO ?? (this._ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_ReplacementItem_To_VelsaRix_ADP_Menus_Shared_DTOs_ReplcamentItem_ReplacementItemListDTO = this.Customizations.Compose((global::VelsaRix.ADP.Menus.Data.Entities.ReplacementItem source) => new global::VelsaRix.ADP.Menus.Shared.DTOs.ReplcamentItem.ReplacementItemListDTO()
                 {
                     // The Guid-style ID becomes a string for the list view, while the DuckDB
                     // projection keeps the raw ID value.
@@ -45,7 +45,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
             {
                 // Like the list projection, this expression is composed once and reused for every
                 // query on this mapper instance.
-                return this._ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_ReplacementItem_To_VelsaRix_ADP_Models_Service_Cosmos_ReplacementItemCosmosModel ?? (this._ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_ReplacementItem_To_VelsaRix_ADP_Models_Service_Cosmos_ReplacementItemCosmosModel = this.Customizations.Compose(source => new global::VelsaRix.ADP.Models.Service.Cosmos.ReplacementItemCosmosModel()
+                return this._ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_ReplacementItem_To_VelsaRix_ADP_Models_Service_Cosmos_ReplacementItemCosmosModel ?? (this._ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_ReplacementItem_To_VelsaRix_ADP_Models_Service_Cosmos_ReplacementItemCosmosModel = this.Customizations.Compose((global::VelsaRix.ADP.Menus.Data.Entities.ReplacementItem source) => new global::VelsaRix.ADP.Models.Service.Cosmos.ReplacementItemCosmosModel()
                 {
                     // The lower-case id property receives the ID as a string; the Cosmos record
                     // carries FriendlyName instead of Name and has no LastSaveDate.
@@ -65,7 +65,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
             {
                 // Composed once and cached; the DuckDB record is the only ReplacementItem target
                 // that also copies LastSaveDate.
-                return this._ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_ReplacementItem_To_VelsaRix_ADP_Models_Service_DuckDB_ReplacementItemDuckDBModel ?? (this._ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_ReplacementItem_To_VelsaRix_ADP_Models_Service_DuckDB_ReplacementItemDuckDBModel = this.Customizations.Compose(source => new global::VelsaRix.ADP.Models.Service.DuckDB.ReplacementItemDuckDBModel()
+                return this._ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_ReplacementItem_To_VelsaRix_ADP_Models_Service_DuckDB_ReplacementItemDuckDBModel ?? (this._ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_ReplacementItem_To_VelsaRix_ADP_Models_Service_DuckDB_ReplacementItemDuckDBModel = this.Customizations.Compose((global::VelsaRix.ADP.Menus.Data.Entities.ReplacementItem source) => new global::VelsaRix.ADP.Models.Service.DuckDB.ReplacementItemDuckDBModel()
                 {
                     ID = source.ID,
                     FriendlyName = source.FriendlyName,
@@ -80,6 +80,24 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
 
         #region Mapping
 
+
+        private global::System.Linq.Expressions.Expression<global::System.Func<global::VelsaRix.ADP.Menus.Data.Entities.ReplacementItem, global::VelsaRix.ADP.Menus.Shared.DTOs.ReplcamentItem.ReplacementItemDTO>> ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_ReplacementItem_To_VelsaRix_ADP_Menus_Shared_DTOs_ReplcamentItem_ReplacementItemDTO => _ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_ReplacementItem_To_VelsaRix_ADP_Menus_Shared_DTOs_ReplcamentItem_ReplacementItemDTO ??= Customizations.Compose<global::VelsaRix.ADP.Menus.Data.Entities.ReplacementItem, global::VelsaRix.ADP.Menus.Shared.DTOs.ReplcamentItem.ReplacementItemDTO>(source => new global::VelsaRix.ADP.Menus.Shared.DTOs.ReplcamentItem.ReplacementItemDTO
+        {
+            ID = source.ID.ToString(),
+            Name = source.Name,
+            FriendlyName = source.FriendlyName,
+            Type = source.Type,
+            AllowMultiplePartNumbers = source.AllowMultiplePartNumbers,
+            DefaultPartPriceMarginPercentage = source.DefaultPartPriceMarginPercentage,
+            StandaloneOperationCode = source.StandaloneOperationCode,
+            StandaloneLabourCode = source.StandaloneLabourCode,
+            StandaloneReplacementItemGroup = source.StandaloneReplacementItemGroupID == null ? null : new global::VelsaRix.ShiftEntity.Model.Dtos.ShiftEntitySelectDTO { Value = source.StandaloneReplacementItemGroupID.Value.ToString(), Text = source.StandaloneReplacementItemGroup == null ? null : source.StandaloneReplacementItemGroup.Name },
+            CreateDate = source.CreateDate,
+            LastSaveDate = source.LastSaveDate,
+            CreatedByUserID = source.CreatedByUserID.HasValue ? source.CreatedByUserID.Value.ToString() : null,
+            LastSavedByUserID = source.LastSavedByUserID.HasValue ? source.LastSavedByUserID.Value.ToString() : null,
+            IsDeleted = source.IsDeleted,
+        });
 
         /// <summary>
         /// Chooses a cached expression by the exact destination type and applies it with
@@ -313,7 +331,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
             {
                 // Cached on first read like the other projections; it mirrors the field list of
                 // the in-memory map above, so the two must be kept in step.
-                return this._ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_ReplacementItemServiceIntervalGroup_To_VelsaRix_ADP_Models_Service_DuckDB_ReplacementItemServiceIntervalGroupDuckDBModel ?? (this._ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_ReplacementItemServiceIntervalGroup_To_VelsaRix_ADP_Models_Service_DuckDB_ReplacementItemServiceIntervalGroupDuckDBModel = this.Customizations.Compose(source => new global::VelsaRix.ADP.Models.Service.DuckDB.ReplacementItemServiceIntervalGroupDuckDBModel()
+                return this._ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_ReplacementItemServiceIntervalGroup_To_VelsaRix_ADP_Models_Service_DuckDB_ReplacementItemServiceIntervalGroupDuckDBModel ?? (this._ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_ReplacementItemServiceIntervalGroup_To_VelsaRix_ADP_Models_Service_DuckDB_ReplacementItemServiceIntervalGroupDuckDBModel = this.Customizations.Compose((global::VelsaRix.ADP.Menus.Data.Entities.ReplacementItemServiceIntervalGroup source) => new global::VelsaRix.ADP.Models.Service.DuckDB.ReplacementItemServiceIntervalGroupDuckDBModel()
                 {
                     ID = source.ID,
                     ReplacementItemID = source.ReplacementItemID,

@@ -7,7 +7,7 @@ using System.Linq.Expressions;
 
 namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
 {
-    internal sealed partial class GeneratedMapper : global::ShiftMapperBase, global::IMapper
+    internal sealed partial class GeneratedMapper : global::ShiftMapper.ShiftMapperBase, global::ShiftMapper.IMapper
     {
         /// <summary>
         /// Projection for the detail view. It stays an expression tree so the query provider can

@@ -4,7 +4,7 @@
 
 namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
 {
-    internal sealed partial class GeneratedMapper : ShiftMapperBase, VelsaRix.ADP.Menus.Data.IMapper
+    internal sealed partial class GeneratedMapper : ShiftMapperBase, global::ShiftMapper.IMapper
     {
         /// <summary>
         /// Builds the document-store record for one group. Each call creates a new model object,

@@ -1,15 +1,10 @@
 using ShiftMapper;
 using VelsaRix.ADP.Menus.Data;
 using VelsaRix.ADP.Menus.Data.Entities;
-using VelsaRix.ADP.Menus.Generation.Conversions;
 using VelsaRix.ADP.Menus.Shared.DTOs.BrandMapping;
-using VelsaRix.ADP.Menus.Shared.DTOs.MenuBundle;
-using VelsaRix.ADP.Menus.Shared.DTOs.MenuBundleModel;
-using VelsaRix.ADP.Menus.Shared.DTOs.MenuItem;
 using VelsaRix.ADP.Menus.Shared.DTOs.MenuVariant;
 using VelsaRix.ADP.Menus.Shared.DTOs.ReplcamentItem;
 using VelsaRix.ADP.Menus.Shared.DTOs.VehicleModel;
-using VelsaRix.ADP.Menus.Shared.DTOs.VehicleModelPriceCategory;
 using VelsaRix.ShiftEntity.Core;
 using VelsaRix.ShiftEntity.Model.Dtos;
 using System;

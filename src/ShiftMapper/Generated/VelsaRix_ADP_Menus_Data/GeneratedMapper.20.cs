@@ -16,7 +16,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
             // The OrEmpty helper turns a null sequence into an empty set instead of throwing.
             // Equality in the set uses ReplacementItem's own Equals and GetHashCode, so items it
             // treats as equal are kept once.
-            return global::ShiftMapper.Generated.VelsaRix_ADP_Menus_Data.ValueConverter.ToHashSetOrEmpty(source, MapToReplacementItem);
+            return global::ShiftMapper.ValueConverter.ToHashSetOrEmpty(source, MapToReplacementItem);
         }
 
         /// <summary>
@@ -82,13 +82,13 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
             // A null StandaloneReplacementItemGroup gives null to the parser instead of throwing
             // on .Value. The text in Value must parse as an Int64; the last argument names the
             // member path so a parse failure can say which field held the bad text.
-            destination.StandaloneReplacementItemGroupID = global::ShiftMapper.Generated.VelsaRix_ADP_Menus_Data.ValueConverter.ParseOrNull<global::System.Int64>(source.StandaloneReplacementItemGroup is null ? null : source.StandaloneReplacementItemGroup.Value, "ReplacementItemDTO.StandaloneReplacementItemGroup.Value -> ReplacementItem.StandaloneReplacementItemGroupID");
-            destination.CreateDate = (global::System.DateTime?)source.CreateDate;
-            destination.LastSaveDate = (global::System.DateTime?)source.LastSaveDate;
+            destination.StandaloneReplacementItemGroupID = global::ShiftMapper.ValueConverter.ParseOrNull<global::System.Int64>(source.StandaloneReplacementItemGroup is null ? null : source.StandaloneReplacementItemGroup.Value, "ReplacementItemDTO.StandaloneReplacementItemGroup.Value -> ReplacementItem.StandaloneReplacementItemGroupID");
+            destination.CreateDate = (global::System.DateTimeOffset)source.CreateDate;
+            destination.LastSaveDate = (global::System.DateTimeOffset)source.LastSaveDate;
             // Audit user ids arrive as text and are parsed to Int64; null stays null. The quoted
             // path labels the field in any parse error.
-            destination.CreatedByUserID = global::ShiftMapper.Generated.VelsaRix_ADP_Menus_Data.ValueConverter.ParseOrNull<global::System.Int64>(source.CreatedByUserID, "ReplacementItemDTO.CreatedByUserID -> ReplacementItem.CreatedByUserID");
-            destination.LastSavedByUserID = global::ShiftMapper.Generated.VelsaRix_ADP_Menus_Data.ValueConverter.ParseOrNull<global::System.Int64>(source.LastSavedByUserID, "ReplacementItemDTO.LastSavedByUserID -> ReplacementItem.LastSavedByUserID");
+            destination.CreatedByUserID = global::ShiftMapper.ValueConverter.ParseOrNull<global::System.Int64>(source.CreatedByUserID, "ReplacementItemDTO.CreatedByUserID -> ReplacementItem.CreatedByUserID");
+            destination.LastSavedByUserID = global::ShiftMapper.ValueConverter.ParseOrNull<global::System.Int64>(source.LastSavedByUserID, "ReplacementItemDTO.LastSavedByUserID -> ReplacementItem.LastSavedByUserID");
             destination.IsDeleted = (global::System.Boolean)source.IsDeleted;
 
             // The hook runs last, after every property has been written, so it sees the fully
@@ -137,10 +137,10 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
                 ValueInMeter = source.ValueInMeter ?? default,
                 Description = (global::System.String?)source.Description,
                 ServiceIntervalGroupID = this.Customizations.ConversionWithMapping<global::System.String, global::System.Int64>(typeof(global::VelsaRix.ShiftEntity.Core.Mapping.ShiftEntityConversions)).Invoke(source.ServiceIntervalGroup is null ? null : source.ServiceIntervalGroup.Value, "ServiceIntervalDTO.ServiceIntervalGroup.Value -> ServiceInterval.ServiceIntervalGroupID"),
-                CreateDate = (global::System.DateTime?)source.CreateDate,
-                LastSaveDate = (global::System.DateTime?)source.LastSaveDate,
-                CreatedByUserID = global::ShiftMapper.Generated.VelsaRix_ADP_Menus_Data.ValueConverter.ParseOrNull<global::System.Int64>(source.CreatedByUserID, "ServiceIntervalDTO.CreatedByUserID -> ServiceInterval.CreatedByUserID"),
-                LastSavedByUserID = global::ShiftMapper.Generated.VelsaRix_ADP_Menus_Data.ValueConverter.ParseOrNull<global::System.Int64>(source.LastSavedByUserID, "ServiceIntervalDTO.LastSavedByUserID -> ServiceInterval.LastSavedByUserID"),
+                CreateDate = (global::System.DateTimeOffset)source.CreateDate,
+                LastSaveDate = (global::System.DateTimeOffset)source.LastSaveDate,
+                CreatedByUserID = global::ShiftMapper.ValueConverter.ParseOrNull<global::System.Int64>(source.CreatedByUserID, "ServiceIntervalDTO.CreatedByUserID -> ServiceInterval.CreatedByUserID"),
+                LastSavedByUserID = global::ShiftMapper.ValueConverter.ParseOrNull<global::System.Int64>(source.LastSavedByUserID, "ServiceIntervalDTO.LastSavedByUserID -> ServiceInterval.LastSavedByUserID"),
                 IsDeleted = (global::System.Boolean)source.IsDeleted
             };
         }
@@ -159,15 +159,15 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
         {
             // A null input sequence yields an empty list; each element is mapped by
             // MapToServiceInterval, which throws on a null element.
-            return global::ShiftMapper.Generated.VelsaRix_ADP_Menus_Data.ValueConverter.ToListOrEmpty(source, MapToServiceInterval);
+            return global::ShiftMapper.ValueConverter.ToListOrEmpty(source, MapToServiceInterval);
         }
         public global::VelsaRix.ADP.Menus.Data.Entities.ServiceInterval[] MapToServiceIntervalArray(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Shared.DTOs.ServiceInterval.ServiceIntervalDTO> source)
         {
-            return global::ShiftMapper.Generated.VelsaRix_ADP_Menus_Data.ValueConverter.ToArrayOrEmpty(source, MapToServiceInterval);
+            return global::ShiftMapper.ValueConverter.ToArrayOrEmpty(source, MapToServiceInterval);
         }
         public global::System.Collections.Generic.HashSet<global::VelsaRix.ADP.Menus.Data.Entities.ServiceInterval> MapToServiceIntervalHashSet(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Shared.DTOs.ServiceInterval.ServiceIntervalDTO> source)
         {
-            return global::ShiftMapper.Generated.VelsaRix_ADP_Menus_Data.ValueConverter.ToHashSetOrEmpty(source, MapToServiceInterval);
+            return global::ShiftMapper.ValueConverter.ToHashSetOrEmpty(source, MapToServiceInterval);
         }
 
         public TDestination Map<TDestination>(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Shared.DTOs.ServiceInterval.ServiceIntervalDTO> source)
@@ -212,14 +212,28 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
             // Same conversion as the new-instance map, so creating and updating a ServiceInterval
             // produce the same group id from the same input.
             destination.ServiceIntervalGroupID = this.Customizations.ConversionWithMapping<global::System.String, global::System.Int64>(typeof(global::VelsaRix.ShiftEntity.Core.Mapping.ShiftEntityConversions)).Invoke(source.ServiceIntervalGroup is null ? null : source.ServiceIntervalGroup.Value, "ServiceIntervalDTO.ServiceIntervalGroup.Value -> ServiceInterval.ServiceIntervalGroupID");
-            destination.CreateDate = (global::System.DateTime?)source.CreateDate;
-            destination.LastSaveDate = (global::System.DateTime?)source.LastSaveDate;
-            destination.CreatedByUserID = global::ShiftMapper.Generated.VelsaRix_ADP_Menus_Data.ValueConverter.ParseOrNull<global::System.Int64>(source.CreatedByUserID, "ServiceIntervalDTO.CreatedByUserID -> ServiceInterval.CreatedByUserID");
-            destination.LastSavedByUserID = global::ShiftMapper.Generated.VelsaRix_ADP_Menus_Data.ValueConverter.ParseOrNull<global::System.Int64>(source.LastSavedByUserID, "ServiceIntervalDTO.LastSavedByUserID -> ServiceInterval.LastSavedByUserID");
+            destination.CreateDate = (global::System.DateTimeOffset)source.CreateDate;
+            destination.LastSaveDate = (global::System.DateTimeOffset)source.LastSaveDate;
+            destination.CreatedByUserID = global::ShiftMapper.ValueConverter.ParseOrNull<global::System.Int64>(source.CreatedByUserID, "ServiceIntervalDTO.CreatedByUserID -> ServiceInterval.CreatedByUserID");
+            destination.LastSavedByUserID = global::ShiftMapper.ValueConverter.ParseOrNull<global::System.Int64>(source.LastSavedByUserID, "ServiceIntervalDTO.LastSavedByUserID -> ServiceInterval.LastSavedByUserID");
             destination.IsDeleted = (global::System.Boolean)source.IsDeleted;
 
             return destination;
         }
+
+        private global::System.Linq.Expressions.Expression<global::System.Func<global::VelsaRix.ADP.Menus.Shared.DTOs.ServiceInterval.ServiceIntervalDTO, global::VelsaRix.ADP.Menus.Data.Entities.ServiceInterval>> ShiftMapperProjection_VelsaRix_ADP_Menus_Shared_DTOs_ServiceInterval_ServiceIntervalDTO_To_VelsaRix_ADP_Menus_Data_Entities_ServiceInterval => _ShiftMapperProjection_VelsaRix_ADP_Menus_Shared_DTOs_ServiceInterval_ServiceIntervalDTO_To_VelsaRix_ADP_Menus_Data_Entities_ServiceInterval ??= Customizations.Compose<global::VelsaRix.ADP.Menus.Shared.DTOs.ServiceInterval.ServiceIntervalDTO, global::VelsaRix.ADP.Menus.Data.Entities.ServiceInterval>(source => new global::VelsaRix.ADP.Menus.Data.Entities.ServiceInterval
+        {
+            Code = source.Code,
+            FullName = source.FullName,
+            ValueInMeter = source.ValueInMeter ?? default,
+            Description = source.Description,
+            ServiceIntervalGroupID = this.Customizations.ConversionWithMapping<global::System.String, global::System.Int64>(typeof(global::VelsaRix.ShiftEntity.Core.Mapping.ShiftEntityConversions)).Invoke(source.ServiceIntervalGroup == null ? null : source.ServiceIntervalGroup.Value, "ServiceIntervalDTO.ServiceIntervalGroup.Value -> ServiceInterval.ServiceIntervalGroupID"),
+            CreateDate = source.CreateDate,
+            LastSaveDate = source.LastSaveDate,
+            CreatedByUserID = global::ShiftMapper.ValueConverter.ParseOrNull<long>(source.CreatedByUserID, "ServiceIntervalDTO.CreatedByUserID -> ServiceInterval.CreatedByUserID"),
+            LastSavedByUserID = global::ShiftMapper.ValueConverter.ParseOrNull<long>(source.LastSavedByUserID, "ServiceIntervalDTO.LastSavedByUserID -> ServiceInterval.LastSavedByUserID"),
+            IsDeleted = source.IsDeleted,
+        });
 
         public global::System.Linq.IQueryable<TDestination> ProjectTo<TDestination>(global::System.Linq.IQueryable<global::VelsaRix.ADP.Menus.Shared.DTOs.ServiceInterval.ServiceIntervalDTO> source)
         {
@@ -244,10 +258,10 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
                 Name = (global::System.String?)source.Name,
                 LabourCode = source.LabourCode,
                 LabourDescription = source.LabourDescription,
-                CreateDate = (global::System.DateTime?)source.CreateDate,
-                LastSaveDate = (global::System.DateTime?)source.LastSaveDate,
-                CreatedByUserID = global::ShiftMapper.Generated.VelsaRix_ADP_Menus_Data.ValueConverter.ParseOrNull<global::System.Int64>(source.CreatedByUserID, "ServiceIntervalGroupDTO.CreatedByUserID -> ServiceIntervalGroup.CreatedByUserID"),
-                LastSavedByUserID = global::ShiftMapper.Generated.VelsaRix_ADP_Menus_Data.ValueConverter.ParseOrNull<global::System.Int64>(source.LastSavedByUserID, "ServiceIntervalGroupDTO.LastSavedByUserID -> ServiceIntervalGroup.LastSavedByUserID"),
+                CreateDate = (global::System.DateTimeOffset)source.CreateDate,
+                LastSaveDate = (global::System.DateTimeOffset)source.LastSaveDate,
+                CreatedByUserID = global::ShiftMapper.ValueConverter.ParseOrNull<global::System.Int64>(source.CreatedByUserID, "ServiceIntervalGroupDTO.CreatedByUserID -> ServiceIntervalGroup.CreatedByUserID"),
+                LastSavedByUserID = global::ShiftMapper.ValueConverter.ParseOrNull<global::System.Int64>(source.LastSavedByUserID, "ServiceIntervalGroupDTO.LastSavedByUserID -> ServiceIntervalGroup.LastSavedByUserID"),
                 IsDeleted = (global::System.Boolean)source.IsDeleted
             };
         }
@@ -262,15 +276,15 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
 
         public global::System.Collections.Generic.List<global::VelsaRix.ADP.Menus.Data.Entities.ServiceIntervalGroup> MapToServiceIntervalGroupList(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Shared.DTOs.ServiceIntervalGroup.ServiceIntervalGroupDTO> source)
         {
-            return global::ShiftMapper.Generated.VelsaRix_ADP_Menus_Data.ValueConverter.ToListOrEmpty(source, MapToServiceIntervalGroup);
+            return global::ShiftMapper.ValueConverter.ToListOrEmpty(source, MapToServiceIntervalGroup);
         }
         public global::VelsaRix.ADP.Menus.Data.Entities.ServiceIntervalGroup[] MapToServiceIntervalGroupArray(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Shared.DTOs.ServiceIntervalGroup.ServiceIntervalGroupDTO> source)
         {
-            return global::ShiftMapper.Generated.VelsaRix_ADP_Menus_Data.ValueConverter.ToArrayOrEmpty(source, MapToServiceIntervalGroup);
+            return global::ShiftMapper.ValueConverter.ToArrayOrEmpty(source, MapToServiceIntervalGroup);
         }
         public global::System.Collections.Generic.HashSet<global::VelsaRix.ADP.Menus.Data.Entities.ServiceIntervalGroup> MapToServiceIntervalGroupHashSet(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Shared.DTOs.ServiceIntervalGroup.ServiceIntervalGroupDTO> source)
         {
-            return global::ShiftMapper.Generated.VelsaRix_ADP_Menus_Data.ValueConverter.ToHashSetOrEmpty(source, MapToServiceIntervalGroup);
+            return global::ShiftMapper.ValueConverter.ToHashSetOrEmpty(source, MapToServiceIntervalGroup);
         }
 
         public TDestination Map<TDestination>(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Shared.DTOs.ServiceIntervalGroup.ServiceIntervalGroupDTO> source)
@@ -309,14 +323,26 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
             destination.Name = (global::System.String?)source.Name;
             destination.LabourCode = source.LabourCode;
             destination.LabourDescription = source.LabourDescription;
-            destination.CreateDate = (global::System.DateTime?)source.CreateDate;
-            destination.LastSaveDate = (global::System.DateTime?)source.LastSaveDate;
-            destination.CreatedByUserID = global::ShiftMapper.Generated.VelsaRix_ADP_Menus_Data.ValueConverter.ParseOrNull<global::System.Int64>(source.CreatedByUserID, "ServiceIntervalGroupDTO.CreatedByUserID -> ServiceIntervalGroup.CreatedByUserID");
-            destination.LastSavedByUserID = global::ShiftMapper.Generated.VelsaRix_ADP_Menus_Data.ValueConverter.ParseOrNull<global::System.Int64>(source.LastSavedByUserID, "ServiceIntervalGroupDTO.LastSavedByUserID -> ServiceIntervalGroup.LastSavedByUserID");
+            destination.CreateDate = (global::System.DateTimeOffset)source.CreateDate;
+            destination.LastSaveDate = (global::System.DateTimeOffset)source.LastSaveDate;
+            destination.CreatedByUserID = global::ShiftMapper.ValueConverter.ParseOrNull<global::System.Int64>(source.CreatedByUserID, "ServiceIntervalGroupDTO.CreatedByUserID -> ServiceIntervalGroup.CreatedByUserID");
+            destination.LastSavedByUserID = global::ShiftMapper.ValueConverter.ParseOrNull<global::System.Int64>(source.LastSavedByUserID, "ServiceIntervalGroupDTO.LastSavedByUserID -> ServiceIntervalGroup.LastSavedByUserID");
             destination.IsDeleted = (global::System.Boolean)source.IsDeleted;
 
             return destination;
         }
+
+        private global::System.Linq.Expressions.Expression<global::System.Func<global::VelsaRix.ADP.Menus.Shared.DTOs.ServiceIntervalGroup.ServiceIntervalGroupDTO, global::VelsaRix.ADP.Menus.Data.Entities.ServiceIntervalGroup>> ShiftMapperProjection_VelsaRix_ADP_Menus_Shared_DTOs_ServiceIntervalGroup_ServiceIntervalGroupDTO_To_VelsaRix_ADP_Menus_Data_Entities_ServiceIntervalGroup => _ShiftMapperProjection_VelsaRix_ADP_Menus_Shared_DTOs_ServiceIntervalGroup_ServiceIntervalGroupDTO_To_VelsaRix_ADP_Menus_Data_Entities_ServiceIntervalGroup ??= Customizations.Compose<global::VelsaRix.ADP.Menus.Shared.DTOs.ServiceIntervalGroup.ServiceIntervalGroupDTO, global::VelsaRix.ADP.Menus.Data.Entities.ServiceIntervalGroup>(source => new global::VelsaRix.ADP.Menus.Data.Entities.ServiceIntervalGroup
+        {
+            Name = source.Name,
+            LabourCode = source.LabourCode,
+            LabourDescription = source.LabourDescription,
+            CreateDate = source.CreateDate,
+            LastSaveDate = source.LastSaveDate,
+            CreatedByUserID = global::ShiftMapper.ValueConverter.ParseOrNull<long>(source.CreatedByUserID, "ServiceIntervalGroupDTO.CreatedByUserID -> ServiceIntervalGroup.CreatedByUserID"),
+            LastSavedByUserID = global::ShiftMapper.ValueConverter.ParseOrNull<long>(source.LastSavedByUserID, "ServiceIntervalGroupDTO.LastSavedByUserID -> ServiceIntervalGroup.LastSavedByUserID"),
+            IsDeleted = source.IsDeleted,
+        });
 
         public global::System.Linq.IQueryable<TDestination> ProjectTo<TDestination>(global::System.Linq.IQueryable<global::VelsaRix.ADP.Menus.Shared.DTOs.ServiceIntervalGroup.ServiceIntervalGroupDTO> source)
         {

@@ -94,6 +94,16 @@ internal sealed partial class GeneratedMapper : ShiftMapper.ShiftMapperBase, IMa
     }
 
     /// <summary>
+    /// A new LabourRateMapping with every listed field of the source; like the copy overload, ID
+    /// is left unset.
+    /// </summary>
+    public VelsaRix.ADP.Menus.Data.Entities.LabourRateMapping MapToLabourRateMapping(VelsaRix.ADP.Menus.Data.Entities.LabourRateMapping source)
+    {
+        if (source is null) throw new System.ArgumentNullException(nameof(source));
+        return Map(source, new VelsaRix.ADP.Menus.Data.Entities.LabourRateMapping());
+    }
+
+    /// <summary>
     /// Chooses the map by an exact type match on TDestination. A base type or interface of a
     /// destination will not match and falls through to the throw.
     /// </summary>

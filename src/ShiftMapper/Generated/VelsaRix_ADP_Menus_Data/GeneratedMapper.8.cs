@@ -3,19 +3,19 @@
 
 namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data;
 
-[global::VelsaRix.ShiftMapper.ShiftMapperNotProjectable(
+[global::ShiftMapper.ShiftMapperNotProjectable(
     typeof(global::VelsaRix.ADP.Menus.Shared.DTOs.MenuVariant.MenuVariantDTO),
     typeof(global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant),
     "runs AfterMap over its destination")]
-[global::VelsaRix.ShiftMapper.ShiftMapperNotProjectable(
+[global::ShiftMapper.ShiftMapperNotProjectable(
     typeof(global::VelsaRix.ADP.Menus.Shared.DTOs.ReplcamentItem.ReplacementItemDTO),
     typeof(global::VelsaRix.ADP.Menus.Data.Entities.ReplacementItem),
     "runs AfterMap over its destination")]
-[global::VelsaRix.ShiftMapper.ShiftMapperNotProjectable(
+[global::ShiftMapper.ShiftMapperNotProjectable(
     typeof(global::VelsaRix.ADP.Menus.Shared.DTOs.VehicleModel.VehicleModelDTO),
     typeof(global::VelsaRix.ADP.Menus.Data.Entities.VehicleModel),
     "runs AfterMap over its destination")]
-internal sealed partial class GeneratedMapper : global::VelsaRix.ShiftMapper.ShiftMapperBase, global::VelsaRix.ShiftEntity.Mapper.IMapper
+internal sealed partial class GeneratedMapper : global::ShiftMapper.ShiftMapperBase, global::ShiftMapper.IMapper
 {
     /// <summary>
     /// Returns a query that is still untranslated. The projection runs when the query is
@@ -42,7 +42,7 @@ internal sealed partial class GeneratedMapper : global::VelsaRix.ShiftMapper.Shi
         var destination = new global::VelsaRix.ADP.Models.Service.Cosmos.MenuPeriodCosmosModel();
         // Uses the invariant-string helper rather than ToString() so the in-memory id does not
         // depend on the current culture. The query projection formats it differently.
-        destination.id = global::VelsaRix.ShiftMapper.ValueConverter.ToInvariantString(source.ID);
+        destination.id = global::ShiftMapper.ValueConverter.ToInvariantString(source.ID);
         destination.ServiceIntervalID = source.ServiceIntervalID;
         destination.IsDeleted = source.IsDeleted;
         // The BasicModelCode delegate is looked up by member name in Customizations on first use
@@ -64,7 +64,7 @@ internal sealed partial class GeneratedMapper : global::VelsaRix.ShiftMapper.Shi
     private global::System.Linq.Expressions.Expression<global::System.Func<global::VelsaRix.ADP.Menus.Data.Entities.MenuLabourDetails, global::VelsaRix.ADP.Models.Service.Cosmos.MenuLabourCosmosModel>> ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_MenuLabourDetails_To_VelsaRix_ADP_Models_Service_Cosmos_MenuLabourCosmosModel { get => _ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_MenuLabourDetails_To_VelsaRix_ADP_Models_Service_Cosmos_MenuLabourCosmosModel ??= base.Customizations.Compose<global::VelsaRix.ADP.Menus.Data.Entities.MenuLabourDetails, global::VelsaRix.ADP.Models.Service.Cosmos.MenuLabourCosmosModel>(source => new global::VelsaRix.ADP.Models.Service.Cosmos.MenuLabourCosmosModel
     {
         id = source.ID.ToString(), ServiceIntervalGroupID = source.ServiceIntervalGroupID, AllowedTime = source.AllowedTime, Consumable = source.Consumable, IsDeleted = source.IsDeleted,
-    }, System.Array.Empty<global::VelsaRix.ShiftMapper.MapCustomizations.NestedBinding>()); }
+    }, System.Array.Empty<global::ShiftMapper.MapCustomizations.NestedBinding>()); }
 
     /// <summary>
     /// Same build-once caching as the cloud projection. Every scalar is copied directly, so the
@@ -73,24 +73,24 @@ internal sealed partial class GeneratedMapper : global::VelsaRix.ShiftMapper.Shi
     private global::System.Linq.Expressions.Expression<global::System.Func<global::VelsaRix.ADP.Menus.Data.Entities.MenuLabourDetails, global::VelsaRix.ADP.Models.Service.DuckDB.MenuLabourDetailsDuckDBModel>> ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_MenuLabourDetails_To_VelsaRix_ADP_Models_Service_DuckDB_MenuLabourDetailsDuckDBModel { get => _ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_MenuLabourDetails_To_VelsaRix_ADP_Models_Service_DuckDB_MenuLabourDetailsDuckDBModel ??= base.Customizations.Compose<global::VelsaRix.ADP.Menus.Data.Entities.MenuLabourDetails, global::VelsaRix.ADP.Models.Service.DuckDB.MenuLabourDetailsDuckDBModel>(source => new global::VelsaRix.ADP.Models.Service.DuckDB.MenuLabourDetailsDuckDBModel
     {
         ID = source.ID, MenuVariantID = source.MenuVariantID, ServiceIntervalGroupID = source.ServiceIntervalGroupID, AllowedTime = source.AllowedTime, Consumable = source.Consumable, IsDeleted = source.IsDeleted, LastSaveDate = source.LastSaveDate,
-    }, System.Array.Empty<global::VelsaRix.ShiftMapper.MapCustomizations.NestedBinding>()); }
+    }, System.Array.Empty<global::ShiftMapper.MapCustomizations.NestedBinding>()); }
 
     /// <summary>
     /// Maps each element with MapToMenuPeriodCosmosModel, so a null element throws
     /// ArgumentNullException from that method.
     /// </summary>
     public global::System.Collections.Generic.List<global::VelsaRix.ADP.Models.Service.Cosmos.MenuPeriodCosmosModel> MapToMenuPeriodCosmosModelList(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Data.Entities.MenuPeriodicAvailability> source)
-        => global::VelsaRix.ShiftMapper.ValueConverter.ToListOrEmpty(source, MapToMenuPeriodCosmosModel);
+        => global::ShiftMapper.ValueConverter.ToListOrEmpty(source, MapToMenuPeriodCosmosModel);
 
     public global::VelsaRix.ADP.Models.Service.Cosmos.MenuPeriodCosmosModel[] MapToMenuPeriodCosmosModelArray(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Data.Entities.MenuPeriodicAvailability> source)
-        => global::VelsaRix.ShiftMapper.ValueConverter.ToArrayOrEmpty(source, MapToMenuPeriodCosmosModel);
+        => global::ShiftMapper.ValueConverter.ToArrayOrEmpty(source, MapToMenuPeriodCosmosModel);
 
     /// <summary>
     /// Relies on the model's own equality. If equality is by reference, records that map to equal
     /// values are still kept as separate entries.
     /// </summary>
     public global::System.Collections.Generic.HashSet<global::VelsaRix.ADP.Models.Service.Cosmos.MenuPeriodCosmosModel> MapToMenuPeriodCosmosModelHashSet(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Data.Entities.MenuPeriodicAvailability> source)
-        => global::VelsaRix.ShiftMapper.ValueConverter.ToHashSetOrEmpty(source, MapToMenuPeriodCosmosModel);
+        => global::ShiftMapper.ValueConverter.ToHashSetOrEmpty(source, MapToMenuPeriodCosmosModel);
 
     /// <summary>
     /// A straight copy of five members with no custom values. The projection below must list the
@@ -121,13 +121,13 @@ internal sealed partial class GeneratedMapper : global::VelsaRix.ShiftMapper.Shi
     }
 
     public global::System.Collections.Generic.List<global::VelsaRix.ADP.Models.Service.DuckDB.MenuPeriodicAvailabilityDuckDBModel> MapToMenuPeriodicAvailabilityDuckDBModelList(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Data.Entities.MenuPeriodicAvailability> source)
-        => global::VelsaRix.ShiftMapper.ValueConverter.ToListOrEmpty(source, MapToMenuPeriodicAvailabilityDuckDBModel);
+        => global::ShiftMapper.ValueConverter.ToListOrEmpty(source, MapToMenuPeriodicAvailabilityDuckDBModel);
 
     public global::VelsaRix.ADP.Models.Service.DuckDB.MenuPeriodicAvailabilityDuckDBModel[] MapToMenuPeriodicAvailabilityDuckDBModelArray(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Data.Entities.MenuPeriodicAvailability> source)
-        => global::VelsaRix.ShiftMapper.ValueConverter.ToArrayOrEmpty(source, MapToMenuPeriodicAvailabilityDuckDBModel);
+        => global::ShiftMapper.ValueConverter.ToArrayOrEmpty(source, MapToMenuPeriodicAvailabilityDuckDBModel);
 
     public global::System.Collections.Generic.HashSet<global::VelsaRix.ADP.Models.Service.DuckDB.MenuPeriodicAvailabilityDuckDBModel> MapToMenuPeriodicAvailabilityDuckDBModelHashSet(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Data.Entities.MenuPeriodicAvailability> source)
-        => global::VelsaRix.ShiftMapper.ValueConverter.ToHashSetOrEmpty(source, MapToMenuPeriodicAvailabilityDuckDBModel);
+        => global::ShiftMapper.ValueConverter.ToHashSetOrEmpty(source, MapToMenuPeriodicAvailabilityDuckDBModel);
 
     public TDestination Map<TDestination>(global::System.Collections.Generic.IEnumerable<global::VelsaRix.ADP.Menus.Data.Entities.MenuPeriodicAvailability> source)
     {
@@ -176,7 +176,7 @@ internal sealed partial class GeneratedMapper : global::VelsaRix.ShiftMapper.Shi
     {
         if (source is null) throw new global::System.ArgumentNullException(nameof(source));
         if (destination is null) throw new global::System.ArgumentNullException(nameof(destination));
-        destination.id = global::VelsaRix.ShiftMapper.ValueConverter.ToInvariantString(source.ID);
+        destination.id = global::ShiftMapper.ValueConverter.ToInvariantString(source.ID);
         destination.ServiceIntervalID = source.ServiceIntervalID;
         destination.IsDeleted = source.IsDeleted;
         // Shares its cached delegate field with the new-object map, so both paths always use the
@@ -213,7 +213,7 @@ internal sealed partial class GeneratedMapper : global::VelsaRix.ShiftMapper.Shi
         // the in-memory maps. If either path changes, both must still produce the same id text for
         // the same ID, or projected and mapped documents will disagree.
         id = source.ID.ToString(), ServiceIntervalID = source.ServiceIntervalID, IsDeleted = source.IsDeleted,
-    }, System.Array.Empty<global::VelsaRix.ShiftMapper.MapCustomizations.NestedBinding>()); }
+    }, System.Array.Empty<global::ShiftMapper.MapCustomizations.NestedBinding>()); }
 
     /// <summary>
     /// Copies the same members as MapToMenuPeriodicAvailabilityDuckDBModel. Keep the two lists
@@ -222,7 +222,7 @@ internal sealed partial class GeneratedMapper : global::VelsaRix.ShiftMapper.Shi
     private global::System.Linq.Expressions.Expression<global::System.Func<global::VelsaRix.ADP.Menus.Data.Entities.MenuPeriodicAvailability, global::VelsaRix.ADP.Models.Service.DuckDB.MenuPeriodicAvailabilityDuckDBModel>> ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_MenuPeriodicAvailability_To_VelsaRix_ADP_Models_Service_DuckDB_MenuPeriodicAvailabilityDuckDBModel { get => _ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_MenuPeriodicAvailability_To_VelsaRix_ADP_Models_Service_DuckDB_MenuPeriodicAvailabilityDuckDBModel ??= base.Customizations.Compose<global::VelsaRix.ADP.Menus.Data.Entities.MenuPeriodicAvailability, global::VelsaRix.ADP.Models.Service.DuckDB.MenuPeriodicAvailabilityDuckDBModel>(source => new global::VelsaRix.ADP.Models.Service.DuckDB.MenuPeriodicAvailabilityDuckDBModel
     {
         ID = source.ID, MenuVariantID = source.MenuVariantID, ServiceIntervalID = source.ServiceIntervalID, IsDeleted = source.IsDeleted, LastSaveDate = source.LastSaveDate,
-    }, System.Array.Empty<global::VelsaRix.ShiftMapper.MapCustomizations.NestedBinding>()); }
+    }, System.Array.Empty<global::ShiftMapper.MapCustomizations.NestedBinding>()); }
 
     /// <summary>
     /// Like the labour-details overload, the Select is only composed here and runs when the query

@@ -27,7 +27,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
                                 ID = (global::System.Int64)source.ID
                                 , ReplacementItemID = (global::System.Int64)source.ReplacementItemID
                                 , IsDeleted = (global::System.Boolean)source.IsDeleted
-                                , LastSaveDate = (global::System.DateTime)source.LastSaveDate
+                                , LastSaveDate = (global::System.DateTimeOffset)source.LastSaveDate
                             };
         }
         public TDestination Map<TDestination>(global::VelsaRix.ADP.Menus.Data.Entities.ReplacementItemVehicleModel source)
@@ -74,7 +74,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
             destination.ID = (global::System.Int64)source.ID;
             destination.ReplacementItemID = (global::System.Int64)source.ReplacementItemID;
             destination.IsDeleted = (global::System.Boolean)source.IsDeleted;
-            destination.LastSaveDate = (global::System.DateTime)source.LastSaveDate;
+            destination.LastSaveDate = (global::System.DateTimeOffset)source.LastSaveDate;
             return destination;
         }
         private global::System.Linq.Expressions.Expression<global::System.Func<global::VelsaRix.ADP.Menus.Data.Entities.ReplacementItemVehicleModel, global::VelsaRix.ADP.Models.Service.DuckDB.ReplacementItemVehicleModelDuckDBModel>> ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_ReplacementItemVehicleModel_To_VelsaRix_ADP_Models_Service_DuckDB_ReplacementItemVehicleModelDuckDBModel
@@ -84,7 +84,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
                                 ID = (global::System.Int64)source.ID
                                 , ReplacementItemID = (global::System.Int64)source.ReplacementItemID
                                 , IsDeleted = (global::System.Boolean)source.IsDeleted
-                                , LastSaveDate = (global::System.DateTime)source.LastSaveDate
+                                , LastSaveDate = (global::System.DateTimeOffset)source.LastSaveDate
                             }, System.Array.Empty<ShiftMapper.MapCustomizations.NestedBinding>()));
         }
         public global::System.Linq.IQueryable<TDestination> ProjectTo<TDestination>(global::System.Linq.IQueryable<global::VelsaRix.ADP.Menus.Data.Entities.ReplacementItemVehicleModel> source)
@@ -107,8 +107,8 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
                                 , MenuPeriodicAvailabilities = source.MenuPeriodicAvailabilities
                                 , LastReplicationStamp = source.LastReplicationStamp
                                 , LastReplicationDate = source.LastReplicationDate
-                                , CreateDate = (global::System.DateTime)source.CreateDate
-                                , LastSaveDate = (global::System.DateTime)source.LastSaveDate
+                                , CreateDate = (global::System.DateTimeOffset)source.CreateDate
+                                , LastSaveDate = (global::System.DateTimeOffset)source.LastSaveDate
                                 , CreatedByUserID = (global::System.Int64)source.CreatedByUserID
                                 , LastSavedByUserID = (global::System.Int64)source.LastSavedByUserID
                                 , IsDeleted = (global::System.Boolean)source.IsDeleted
@@ -128,8 +128,8 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
                                 Value = ValueConverter.ToInvariantString<global::System.Int64>(source.ServiceIntervalGroupID)
                                 , Text = source.ServiceIntervalGroup == null ? null : source.ServiceIntervalGroup.Name
                             };
-            destination_1.CreateDate = (global::System.DateTime)source.CreateDate;
-            destination_1.LastSaveDate = (global::System.DateTime)source.LastSaveDate;
+            destination_1.CreateDate = (global::System.DateTimeOffset)source.CreateDate;
+            destination_1.LastSaveDate = (global::System.DateTimeOffset)source.LastSaveDate;
             destination_1.CreatedByUserID = ValueConverter.ToInvariantString((global::System.Int64)source.CreatedByUserID);
             destination_1.LastSavedByUserID = ValueConverter.ToInvariantString((global::System.Int64)source.LastSavedByUserID);
             destination_1.IsDeleted = (global::System.Boolean)source.IsDeleted;
@@ -173,7 +173,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
                                 , ValueInMeter = (global::System.Int32)source.ValueInMeter
                                 , ServiceIntervalGroupID = source.ServiceIntervalGroupID
                                 , IsDeleted = (global::System.Boolean)source.IsDeleted
-                                , LastSaveDate = (global::System.DateTime)source.LastSaveDate
+                                , LastSaveDate = (global::System.DateTimeOffset)source.LastSaveDate
                             };
         }
         public TDestination Map<TDestination>(global::VelsaRix.ADP.Menus.Data.Entities.ServiceInterval source)

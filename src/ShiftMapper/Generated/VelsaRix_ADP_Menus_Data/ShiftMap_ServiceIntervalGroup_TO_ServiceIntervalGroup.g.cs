@@ -1,6 +1,6 @@
 namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data;
 
-partial class GeneratedMapper : global::VelsaRix.ShiftEntity.Model.Mapper.ShiftMapperBase, global::VelsaRix.ShiftEntity.Model.Mapper.IMapper
+partial class GeneratedMapper : global::ShiftMapper.ShiftMapperBase, global::ShiftMapper.IMapper
 {
     public global::VelsaRix.ADP.Menus.Data.Entities.ServiceIntervalGroup Map(global::VelsaRix.ADP.Menus.Data.Entities.ServiceIntervalGroup source, global::VelsaRix.ADP.Menus.Data.Entities.ServiceIntervalGroup destination)
     {
@@ -121,7 +121,7 @@ partial class GeneratedMapper : global::VelsaRix.ShiftEntity.Model.Mapper.ShiftM
                             global::System.Linq.Expressions.Expression.Bind(typeof(global::VelsaRix.ShiftEntity.Core.ShiftEntity<global::VelsaRix.ADP.Menus.Data.Entities.ServiceIntervalGroup>).GetMethod("set_LastSavedByUserID", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Nullable<long>) }, null)!, (global::System.Linq.Expressions.Expression)global::System.Linq.Expressions.Expression.Property((global::System.Linq.Expressions.Expression)__p1, typeof(global::VelsaRix.ShiftEntity.Core.ShiftEntity<global::VelsaRix.ADP.Menus.Data.Entities.ServiceIntervalGroup>).GetMethod("get_LastSavedByUserID", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)!)),
                             global::System.Linq.Expressions.Expression.Bind(typeof(global::VelsaRix.ShiftEntity.Core.ShiftEntity<global::VelsaRix.ADP.Menus.Data.Entities.ServiceIntervalGroup>).GetMethod("set_IsDeleted", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null)!, (global::System.Linq.Expressions.Expression)global::System.Linq.Expressions.Expression.Property((global::System.Linq.Expressions.Expression)__p1, typeof(global::VelsaRix.ShiftEntity.Core.ShiftEntity<global::VelsaRix.ADP.Menus.Data.Entities.ServiceIntervalGroup>).GetMethod("get_IsDeleted", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)!))
                         }),
-                    new global::System.Linq.Expressions.ParameterExpression[] { __p1 }), global::System.Array.Empty<global::VelsaRix.ShiftEntity.Model.Mapper.MapCustomizations.NestedBinding>());
+                    new global::System.Linq.Expressions.ParameterExpression[] { __p1 }), global::System.Array.Empty<global::ShiftMapper.MapCustomizations.NestedBinding>());
             }
 
             return _ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_ServiceIntervalGroup_To_VelsaRix_ADP_Menus_Data_Entities_ServiceIntervalGroup;

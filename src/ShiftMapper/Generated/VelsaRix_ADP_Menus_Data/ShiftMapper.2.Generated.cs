@@ -3,7 +3,6 @@ using VelsaRix.ADP.Menus.Shared.DTOs.MenuVariant;
 using VelsaRix.ADP.Menus.Data.Entities;
 using VelsaRix.ADP.Menus.Shared.DTOs.ReplcamentItem;
 using VelsaRix.ADP.Menus.Shared.DTOs.VehicleModel;
-using ShiftMapper.Generation;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -13,7 +12,7 @@ using System.Text.Unicode;
 
 namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data;
 
-internal sealed partial class GeneratedMapper : global::ShiftMapper.Generation.ShiftMapperBase, global::ShiftMapper.Generation.IMapper
+internal sealed partial class GeneratedMapper : global::ShiftMapper.ShiftMapperBase, global::ShiftMapper.IMapper
 {
     public global::VelsaRix.ADP.Menus.Shared.DTOs.MenuVariant.MenuVariantDTO MapToMenuVariantDTO(VelsaRix.ADP.Menus.Data.Entities.MenuVariant source)
     {
@@ -22,8 +21,8 @@ internal sealed partial class GeneratedMapper : global::ShiftMapper.Generation.S
         // IDs are stored numerically but exposed as culture-invariant strings, so the same ID
         // always renders the same way (for example 1234, never "1,234") whatever the server
         // culture is.
-        __shiftMapperResult.ID = global::ShiftMapper.Generation.ValueConverter.ToInvariantString(source.ID);
-        __shiftMapperResult.MenuID = global::ShiftMapper.Generation.ValueConverter.ToInvariantString(source.MenuID);
+        __shiftMapperResult.ID = global::ShiftMapper.ValueConverter.ToInvariantString(source.ID);
+        __shiftMapperResult.MenuID = global::ShiftMapper.ValueConverter.ToInvariantString(source.MenuID);
         __shiftMapperResult.Name = source.Name;
         __shiftMapperResult.MenuPrefix = source.MenuPrefix;
         __shiftMapperResult.MenuPostfix = source.MenuPostfix;
@@ -40,8 +39,8 @@ internal sealed partial class GeneratedMapper : global::ShiftMapper.Generation.S
         __shiftMapperResult.HasStandaloneItems = (bool)source.HasStandaloneItems;
         __shiftMapperResult.CreateDate = source.CreateDate;
         __shiftMapperResult.LastSaveDate = source.LastSaveDate;
-        __shiftMapperResult.CreatedByUserID = global::ShiftMapper.Generation.ValueConverter.ToInvariantString(source.CreatedByUserID);
-        __shiftMapperResult.LastSavedByUserID = global::ShiftMapper.Generation.ValueConverter.ToInvariantString(source.LastSavedByUserID);
+        __shiftMapperResult.CreatedByUserID = global::ShiftMapper.ValueConverter.ToInvariantString(source.CreatedByUserID);
+        __shiftMapperResult.LastSavedByUserID = global::ShiftMapper.ValueConverter.ToInvariantString(source.LastSavedByUserID);
         __shiftMapperResult.IsDeleted = (bool)source.IsDeleted;
         // Value rules are resolved from Customizations by destination member name on the first
         // call and cached in a field, so later maps reuse the same delegate. Renaming the member
@@ -54,8 +53,8 @@ internal sealed partial class GeneratedMapper : global::ShiftMapper.Generation.S
         // A null LabourRates collection becomes an empty list rather than null, so consumers of
         // the editing view can enumerate it without a null check. Each element is mapped on its
         // own through MapToLabourRateByCountryDTO.
-        __shiftMapperResult.LabourRates = global::ShiftMapper.Generation.ValueConverter.ToListOrEmpty(source.LabourRates, item => MapToLabourRateByCountryDTO(item));
-        __shiftMapperResult.LabourDetails = global::ShiftMapper.Generation.ValueConverter.ToListOrEmpty(source.LabourDetails, item => MapToLabourDetailsDTO(item));
+        __shiftMapperResult.LabourRates = global::ShiftMapper.ValueConverter.ToListOrEmpty(source.LabourRates, item => MapToLabourRateByCountryDTO(item));
+        __shiftMapperResult.LabourDetails = global::ShiftMapper.ValueConverter.ToListOrEmpty(source.LabourDetails, item => MapToLabourDetailsDTO(item));
         return __shiftMapperResult;
     }
 
@@ -68,8 +67,8 @@ internal sealed partial class GeneratedMapper : global::ShiftMapper.Generation.S
     {
         if (source is null) throw new ArgumentNullException(nameof(source));
         var __shiftMapperResult = new global::VelsaRix.ADP.Menus.Shared.DTOs.MenuVariant.MenuVariantListDTO();
-        __shiftMapperResult.ID = global::ShiftMapper.Generation.ValueConverter.ToInvariantString(source.ID);
-        __shiftMapperResult.MenuID = global::ShiftMapper.Generation.ValueConverter.ToInvariantString(source.MenuID);
+        __shiftMapperResult.ID = global::ShiftMapper.ValueConverter.ToInvariantString(source.ID);
+        __shiftMapperResult.MenuID = global::ShiftMapper.ValueConverter.ToInvariantString(source.MenuID);
         __shiftMapperResult.Name = source.Name;
         __shiftMapperResult.MenuPrefix = source.MenuPrefix;
         __shiftMapperResult.MenuPostfix = source.MenuPostfix;
@@ -94,7 +93,7 @@ internal sealed partial class GeneratedMapper : global::ShiftMapper.Generation.S
         {
             // Name, MenuID, the dates and the user IDs are not copied into the document record.
             // Only ID reaches it, as id.
-            id = global::ShiftMapper.Generation.ValueConverter.ToInvariantString(source.ID)
+            id = global::ShiftMapper.ValueConverter.ToInvariantString(source.ID)
 , MenuPrefix = source.MenuPrefix
 , MenuPostfix = source.MenuPostfix
 , StandaloneMenuPrefix = source.StandaloneMenuPrefix
@@ -167,51 +166,51 @@ internal sealed partial class GeneratedMapper : global::ShiftMapper.Generation.S
     /// element goes through the single-item map, so a null element throws ArgumentNullException.
     /// </summary>
     public global::System.Collections.Generic.List<VelsaRix.ADP.Menus.Data.Entities.MenuVariant> MapToMenuVariantList(global::System.Collections.Generic.IEnumerable<VelsaRix.ADP.Menus.Data.Entities.MenuVariant>? source)
-        => global::ShiftMapper.Generation.ValueConverter.ToListOrEmpty(source, MapToMenuVariant);
+        => global::ShiftMapper.ValueConverter.ToListOrEmpty(source, MapToMenuVariant);
 
     public VelsaRix.ADP.Menus.Data.Entities.MenuVariant[] MapToMenuVariantArray(global::System.Collections.Generic.IEnumerable<VelsaRix.ADP.Menus.Data.Entities.MenuVariant>? source)
-        => global::ShiftMapper.Generation.ValueConverter.ToArrayOrEmpty(source, MapToMenuVariant);
+        => global::ShiftMapper.ValueConverter.ToArrayOrEmpty(source, MapToMenuVariant);
 
     /// <summary>
     /// HashSet results rely on the element type's equality. Two mapped items that compare equal
     /// collapse into one, so the count can be lower than the number of source items.
     /// </summary>
     public global::System.Collections.Generic.HashSet<VelsaRix.ADP.Menus.Data.Entities.MenuVariant> MapToMenuVariantHashSet(global::System.Collections.Generic.IEnumerable<VelsaRix.ADP.Menus.Data.Entities.MenuVariant>? source)
-        => global::ShiftMapper.Generation.ValueConverter.ToHashSetOrEmpty(source, MapToMenuVariant);
+        => global::ShiftMapper.ValueConverter.ToHashSetOrEmpty(source, MapToMenuVariant);
 
     public global::System.Collections.Generic.List<VelsaRix.ADP.Menus.Shared.DTOs.MenuVariant.MenuVariantDTO> MapToMenuVariantDTOList(global::System.Collections.Generic.IEnumerable<VelsaRix.ADP.Menus.Data.Entities.MenuVariant>? source)
-        => global::ShiftMapper.Generation.ValueConverter.ToListOrEmpty(source, MapToMenuVariantDTO);
+        => global::ShiftMapper.ValueConverter.ToListOrEmpty(source, MapToMenuVariantDTO);
 
     public VelsaRix.ADP.Menus.Shared.DTOs.MenuVariant.MenuVariantDTO[] MapToMenuVariantDTOArray(global::System.Collections.Generic.IEnumerable<VelsaRix.ADP.Menus.Data.Entities.MenuVariant>? source)
-        => global::ShiftMapper.Generation.ValueConverter.ToArrayOrEmpty(source, MapToMenuVariantDTO);
+        => global::ShiftMapper.ValueConverter.ToArrayOrEmpty(source, MapToMenuVariantDTO);
 
     public global::System.Collections.Generic.HashSet<VelsaRix.ADP.Menus.Shared.DTOs.MenuVariant.MenuVariantDTO> MapToMenuVariantDTOHashSet(global::System.Collections.Generic.IEnumerable<VelsaRix.ADP.Menus.Data.Entities.MenuVariant>? source)
-        => global::ShiftMapper.Generation.ValueConverter.ToHashSetOrEmpty(source, MapToMenuVariantDTO);
+        => global::ShiftMapper.ValueConverter.ToHashSetOrEmpty(source, MapToMenuVariantDTO);
 
     public global::System.Collections.Generic.List<VelsaRix.ADP.Menus.Shared.DTOs.MenuVariant.MenuVariantListDTO> MapToMenuVariantListDTOList(global::System.Collections.Generic.IEnumerable<VelsaRix.ADP.Menus.Data.Entities.MenuVariant>? source)
-        => global::ShiftMapper.Generation.ValueConverter.ToListOrEmpty(source, MapToMenuVariantListDTO);
+        => global::ShiftMapper.ValueConverter.ToListOrEmpty(source, MapToMenuVariantListDTO);
 
     public VelsaRix.ADP.Menus.Shared.DTOs.MenuVariant.MenuVariantListDTO[] MapToMenuVariantListDTOArray(global::System.Collections.Generic.IEnumerable<VelsaRix.ADP.Menus.Data.Entities.MenuVariant>? source)
-        => global::ShiftMapper.Generation.ValueConverter.ToArrayOrEmpty(source, MapToMenuVariantListDTO);
+        => global::ShiftMapper.ValueConverter.ToArrayOrEmpty(source, MapToMenuVariantListDTO);
 
     public global::System.Collections.Generic.HashSet<VelsaRix.ADP.Menus.Shared.DTOs.MenuVariant.MenuVariantListDTO> MapToMenuVariantListDTOHashSet(global::System.Collections.Generic.IEnumerable<VelsaRix.ADP.Menus.Data.Entities.MenuVariant>? source)
-        => global::ShiftMapper.Generation.ValueConverter.ToHashSetOrEmpty(source, MapToMenuVariantListDTO);
+        => global::ShiftMapper.ValueConverter.ToHashSetOrEmpty(source, MapToMenuVariantListDTO);
 
     public global::System.Collections.Generic.List<VelsaRix.ADP.Models.Service.Cosmos.MenuVariantCosmosModel> MapToMenuVariantCosmosModelList(global::System.Collections.Generic.IEnumerable<VelsaRix.ADP.Menus.Data.Entities.MenuVariant>? source)
-        => global::ShiftMapper.Generation.ValueConverter.ToListOrEmpty(source, MapToMenuVariantCosmosModel);
+        => global::ShiftMapper.ValueConverter.ToListOrEmpty(source, MapToMenuVariantCosmosModel);
 
     public VelsaRix.ADP.Models.Service.Cosmos.MenuVariantCosmosModel[] MapToMenuVariantCosmosModelArray(global::System.Collections.Generic.IEnumerable<VelsaRix.ADP.Menus.Data.Entities.MenuVariant>? source)
-        => global::ShiftMapper.Generation.ValueConverter.ToArrayOrEmpty(source, MapToMenuVariantCosmosModel);
+        => global::ShiftMapper.ValueConverter.ToArrayOrEmpty(source, MapToMenuVariantCosmosModel);
 
     public global::System.Collections.Generic.HashSet<VelsaRix.ADP.Models.Service.Cosmos.MenuVariantCosmosModel> MapToMenuVariantCosmosModelHashSet(global::System.Collections.Generic.IEnumerable<VelsaRix.ADP.Menus.Data.Entities.MenuVariant>? source)
-        => global::ShiftMapper.Generation.ValueConverter.ToHashSetOrEmpty(source, MapToMenuVariantCosmosModel);
+        => global::ShiftMapper.ValueConverter.ToHashSetOrEmpty(source, MapToMenuVariantCosmosModel);
 
     public global::System.Collections.Generic.List<VelsaRix.ADP.Models.Service.DuckDB.MenuVariantDuckDBModel> MapToMenuVariantDuckDBModelList(global::System.Collections.Generic.IEnumerable<VelsaRix.ADP.Menus.Data.Entities.MenuVariant>? source)
-        => global::ShiftMapper.Generation.ValueConverter.ToListOrEmpty(source, MapToMenuVariantDuckDBModel);
+        => global::ShiftMapper.ValueConverter.ToListOrEmpty(source, MapToMenuVariantDuckDBModel);
 
     public VelsaRix.ADP.Models.Service.DuckDB.MenuVariantDuckDBModel[] MapToMenuVariantDuckDBModelArray(global::System.Collections.Generic.IEnumerable<VelsaRix.ADP.Menus.Data.Entities.MenuVariant>? source)
-        => global::ShiftMapper.Generation.ValueConverter.ToArrayOrEmpty(source, MapToMenuVariantDuckDBModel);
+        => global::ShiftMapper.ValueConverter.ToArrayOrEmpty(source, MapToMenuVariantDuckDBModel);
 
     public global::System.Collections.Generic.HashSet<VelsaRix.ADP.Models.Service.DuckDB.MenuVariantDuckDBModel> MapToMenuVariantDuckDBModelHashSet(global::System.Collections.Generic.IEnumerable<VelsaRix.ADP.Menus.Data.Entities.MenuVariant>? source)
-        => global::ShiftMapper.Generation.ValueConverter.ToHashSetOrEmpty(source, MapToMenuVariantDuckDBModel);
+        => global::ShiftMapper.ValueConverter.ToHashSetOrEmpty(source, MapToMenuVariantDuckDBModel);
 }

@@ -2,7 +2,7 @@
 
 namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
 {
-    internal sealed partial class GeneratedMapper : global::VelsaRix.ShiftMapper.Core.ShiftMapperBase, global::VelsaRix.ShiftMapper.IMapper
+    internal sealed partial class GeneratedMapper : global::ShiftMapper.ShiftMapperBase, global::ShiftMapper.IMapper
     {
         private global::System.Linq.Expressions.Expression<global::System.Func<global::VelsaRix.ADP.Menus.Data.Entities.StandaloneReplacementItemGroup, global::VelsaRix.ADP.Menus.Shared.DTOs.StandaloneReplacementItemGroup.StandaloneReplacementItemGroupListDTO>> ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_StandaloneReplacementItemGroup_To_VelsaRix_ADP_Menus_Shared_DTOs_StandaloneReplacementItemGroup_StandaloneReplacementItemGroupListDTO
         {

@@ -78,6 +78,18 @@ internal sealed partial class GeneratedMapper : global::ShiftMapper.ShiftMapperB
         destination.IsDeleted = source.IsDeleted;
         return destination;
     }
+    private global::System.Linq.Expressions.Expression<global::System.Func<global::VelsaRix.ADP.Menus.Shared.DTOs.BrandMapping.BrandMappingDTO, global::VelsaRix.ADP.Menus.Data.Entities.BrandMapping>> ShiftMapperProjection_VelsaRix_ADP_Menus_Shared_DTOs_BrandMapping_BrandMappingDTO_To_VelsaRix_ADP_Menus_Data_Entities_BrandMapping => _ShiftMapperProjection_VelsaRix_ADP_Menus_Shared_DTOs_BrandMapping_BrandMappingDTO_To_VelsaRix_ADP_Menus_Data_Entities_BrandMapping ??= Customizations.Compose<global::VelsaRix.ADP.Menus.Shared.DTOs.BrandMapping.BrandMappingDTO, global::VelsaRix.ADP.Menus.Data.Entities.BrandMapping>(source => new global::VelsaRix.ADP.Menus.Data.Entities.BrandMapping
+    {
+        Code = source.Code,
+        BrandAbbreviation = source.BrandAbbreviation,
+        BrandID = global::ShiftMapper.ValueConverter.ParseOrNull<long>(source.Brand == null ? null : source.Brand.Value, "BrandMappingDTO.Brand.Value -> BrandMapping.BrandID"),
+        CreateDate = source.CreateDate,
+        LastSaveDate = source.LastSaveDate,
+        CreatedByUserID = global::ShiftMapper.ValueConverter.ParseOrNull<long>(source.CreatedByUserID, "BrandMappingDTO.CreatedByUserID -> BrandMapping.CreatedByUserID"),
+        LastSavedByUserID = global::ShiftMapper.ValueConverter.ParseOrNull<long>(source.LastSavedByUserID, "BrandMappingDTO.LastSavedByUserID -> BrandMapping.LastSavedByUserID"),
+        IsDeleted = source.IsDeleted,
+    });
+
     public global::System.Linq.IQueryable<TDestination> ProjectTo<TDestination>(global::System.Linq.IQueryable<global::VelsaRix.ADP.Menus.Shared.DTOs.BrandMapping.BrandMappingDTO> source)
     {
         if (source is null) throw new global::System.ArgumentNullException(nameof(source));
@@ -137,6 +149,18 @@ internal sealed partial class GeneratedMapper : global::ShiftMapper.ShiftMapperB
         destination.IsDeleted = source.IsDeleted;
         return destination;
     }
+    private global::System.Linq.Expressions.Expression<global::System.Func<global::VelsaRix.ADP.Menus.Shared.DTOs.LabourRateMapping.LabourRateMappingDTO, global::VelsaRix.ADP.Menus.Data.Entities.LabourRateMapping>> ShiftMapperProjection_VelsaRix_ADP_Menus_Shared_DTOs_LabourRateMapping_LabourRateMappingDTO_To_VelsaRix_ADP_Menus_Data_Entities_LabourRateMapping => _ShiftMapperProjection_VelsaRix_ADP_Menus_Shared_DTOs_LabourRateMapping_LabourRateMappingDTO_To_VelsaRix_ADP_Menus_Data_Entities_LabourRateMapping ??= Customizations.Compose<global::VelsaRix.ADP.Menus.Shared.DTOs.LabourRateMapping.LabourRateMappingDTO, global::VelsaRix.ADP.Menus.Data.Entities.LabourRateMapping>(source => new global::VelsaRix.ADP.Menus.Data.Entities.LabourRateMapping
+    {
+        LabourRate = source.LabourRate ?? default(decimal),
+        Code = source.Code,
+        BrandID = global::ShiftMapper.ValueConverter.ParseOrNull<long>(source.Brand == null ? null : source.Brand.Value, "LabourRateMappingDTO.Brand.Value -> LabourRateMapping.BrandID"),
+        CreateDate = source.CreateDate,
+        LastSaveDate = source.LastSaveDate,
+        CreatedByUserID = global::ShiftMapper.ValueConverter.ParseOrNull<long>(source.CreatedByUserID, "LabourRateMappingDTO.CreatedByUserID -> LabourRateMapping.CreatedByUserID"),
+        LastSavedByUserID = global::ShiftMapper.ValueConverter.ParseOrNull<long>(source.LastSavedByUserID, "LabourRateMappingDTO.LastSavedByUserID -> LabourRateMapping.LastSavedByUserID"),
+        IsDeleted = source.IsDeleted,
+    });
+
     public global::System.Linq.IQueryable<TDestination> ProjectTo<TDestination>(global::System.Linq.IQueryable<global::VelsaRix.ADP.Menus.Shared.DTOs.LabourRateMapping.LabourRateMappingDTO> source)
     {
         if (source is null) throw new global::System.ArgumentNullException(nameof(source));

@@ -103,6 +103,58 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data {
             throw new global::System.InvalidOperationException(message: $"ShiftMapper: no map registered from 'VelsaRix.ADP.Menus.Data.DataServices.MenuPartUnitPrice' to '{typeof(TDestination)}'. " + "Add CreateMap<Source, Destination>() in your mapper's constructor.");
         }
 
+        private global::System.Linq.Expressions.Expression<global::System.Func<global::VelsaRix.ADP.Menus.Data.Entities.BrandMapping, global::VelsaRix.ADP.Menus.Shared.DTOs.BrandMapping.BrandMappingDTO>> ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_BrandMapping_To_VelsaRix_ADP_Menus_Shared_DTOs_BrandMapping_BrandMappingDTO => _ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_BrandMapping_To_VelsaRix_ADP_Menus_Shared_DTOs_BrandMapping_BrandMappingDTO ??= Customizations.Compose<global::VelsaRix.ADP.Menus.Data.Entities.BrandMapping, global::VelsaRix.ADP.Menus.Shared.DTOs.BrandMapping.BrandMappingDTO>(source => new global::VelsaRix.ADP.Menus.Shared.DTOs.BrandMapping.BrandMappingDTO
+        {
+            ID = source.ID.ToString(),
+            Code = source.Code,
+            BrandAbbreviation = source.BrandAbbreviation,
+            Brand = source.BrandID == null ? null : new global::VelsaRix.ShiftEntity.Model.Dtos.ShiftEntitySelectDTO { Value = source.BrandID.Value.ToString() },
+            CreateDate = source.CreateDate,
+            LastSaveDate = source.LastSaveDate,
+            CreatedByUserID = source.CreatedByUserID.HasValue ? source.CreatedByUserID.Value.ToString() : null,
+            LastSavedByUserID = source.LastSavedByUserID.HasValue ? source.LastSavedByUserID.Value.ToString() : null,
+            IsDeleted = source.IsDeleted,
+        });
+
+        private global::System.Linq.Expressions.Expression<global::System.Func<global::VelsaRix.ADP.Menus.Data.Entities.BrandMapping, global::VelsaRix.ADP.Menus.Shared.DTOs.BrandMapping.BrandMappingListDTO>> ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_BrandMapping_To_VelsaRix_ADP_Menus_Shared_DTOs_BrandMapping_BrandMappingListDTO => _ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_BrandMapping_To_VelsaRix_ADP_Menus_Shared_DTOs_BrandMapping_BrandMappingListDTO ??= Customizations.Compose<global::VelsaRix.ADP.Menus.Data.Entities.BrandMapping, global::VelsaRix.ADP.Menus.Shared.DTOs.BrandMapping.BrandMappingListDTO>(source => new global::VelsaRix.ADP.Menus.Shared.DTOs.BrandMapping.BrandMappingListDTO
+        {
+            ID = source.ID.ToString(),
+            Code = source.Code,
+            BrandAbbreviation = source.BrandAbbreviation,
+            BrandID = source.BrandID.HasValue ? source.BrandID.Value.ToString() : null,
+            IsDeleted = source.IsDeleted,
+        });
+
+        private global::System.Linq.Expressions.Expression<global::System.Func<global::VelsaRix.ADP.Menus.Data.Entities.BrandMapping, global::VelsaRix.ADP.Models.Service.Cosmos.BrandMappingCosmosModel>> ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_BrandMapping_To_VelsaRix_ADP_Models_Service_Cosmos_BrandMappingCosmosModel => _ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_BrandMapping_To_VelsaRix_ADP_Models_Service_Cosmos_BrandMappingCosmosModel ??= Customizations.Compose<global::VelsaRix.ADP.Menus.Data.Entities.BrandMapping, global::VelsaRix.ADP.Models.Service.Cosmos.BrandMappingCosmosModel>(source => new global::VelsaRix.ADP.Models.Service.Cosmos.BrandMappingCosmosModel
+        {
+            id = source.ID.ToString(),
+            BrandID = source.BrandID,
+            Code = source.Code,
+            BrandAbbreviation = source.BrandAbbreviation,
+            IsDeleted = source.IsDeleted,
+        });
+
+        private global::System.Linq.Expressions.Expression<global::System.Func<global::VelsaRix.ADP.Menus.Data.Entities.BrandMapping, global::VelsaRix.ADP.Models.Service.DuckDB.BrandMappingDuckDBModel>> ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_BrandMapping_To_VelsaRix_ADP_Models_Service_DuckDB_BrandMappingDuckDBModel => _ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_BrandMapping_To_VelsaRix_ADP_Models_Service_DuckDB_BrandMappingDuckDBModel ??= Customizations.Compose<global::VelsaRix.ADP.Menus.Data.Entities.BrandMapping, global::VelsaRix.ADP.Models.Service.DuckDB.BrandMappingDuckDBModel>(source => new global::VelsaRix.ADP.Models.Service.DuckDB.BrandMappingDuckDBModel
+        {
+            ID = source.ID,
+            BrandID = source.BrandID,
+            Code = source.Code,
+            BrandAbbreviation = source.BrandAbbreviation,
+            IsDeleted = source.IsDeleted,
+            LastSaveDate = source.LastSaveDate,
+        });
+
+        public global::System.Linq.IQueryable<TDestination> ProjectTo<TDestination>(global::System.Linq.IQueryable<global::VelsaRix.ADP.Menus.Data.Entities.BrandMapping> source)
+        {
+            if (source is null) throw new global::System.ArgumentNullException(nameof(source));
+            if (typeof(TDestination) == typeof(global::VelsaRix.ADP.Menus.Data.Entities.BrandMapping)) return (global::System.Linq.IQueryable<TDestination>)(object)global::System.Linq.Queryable.Select(source, ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_BrandMapping_To_VelsaRix_ADP_Menus_Data_Entities_BrandMapping);
+            if (typeof(TDestination) == typeof(global::VelsaRix.ADP.Menus.Shared.DTOs.BrandMapping.BrandMappingDTO)) return (global::System.Linq.IQueryable<TDestination>)(object)global::System.Linq.Queryable.Select(source, ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_BrandMapping_To_VelsaRix_ADP_Menus_Shared_DTOs_BrandMapping_BrandMappingDTO);
+            if (typeof(TDestination) == typeof(global::VelsaRix.ADP.Menus.Shared.DTOs.BrandMapping.BrandMappingListDTO)) return (global::System.Linq.IQueryable<TDestination>)(object)global::System.Linq.Queryable.Select(source, ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_BrandMapping_To_VelsaRix_ADP_Menus_Shared_DTOs_BrandMapping_BrandMappingListDTO);
+            if (typeof(TDestination) == typeof(global::VelsaRix.ADP.Models.Service.Cosmos.BrandMappingCosmosModel)) return (global::System.Linq.IQueryable<TDestination>)(object)global::System.Linq.Queryable.Select(source, ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_BrandMapping_To_VelsaRix_ADP_Models_Service_Cosmos_BrandMappingCosmosModel);
+            if (typeof(TDestination) == typeof(global::VelsaRix.ADP.Models.Service.DuckDB.BrandMappingDuckDBModel)) return (global::System.Linq.IQueryable<TDestination>)(object)global::System.Linq.Queryable.Select(source, ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_BrandMapping_To_VelsaRix_ADP_Models_Service_DuckDB_BrandMappingDuckDBModel);
+            throw new global::System.InvalidOperationException($"ShiftMapper: no map registered from 'VelsaRix.ADP.Menus.Data.Entities.BrandMapping' to '{typeof(TDestination)}'. " + "Add CreateMap<Source, Destination>() in your mapper's constructor.");
+        }
+
         /// <summary>
         /// This is a same-type copy that builds a new entity and carries every field except ID, so
         /// the copy has a default ID. The replication stamp array is assigned by reference, so the
@@ -110,7 +162,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data {
         /// </summary>
         public global::VelsaRix.ADP.Menus.Data.Entities.BrandMapping MapToBrandMapping(global::VelsaRix.ADP.Menus.Data.Entities.BrandMapping source) {
             if (source == null) { throw new global::System.ArgumentNullException(paramName: "source"); }
-            return new global::VelsaRix.ADP.Menus.Data.Entities.BrandMapping { Code = ((global::System.String?)source.Code), BrandAbbreviation = ((global::System.String?)source.BrandAbbreviation), BrandID = ((global::System.Int64?)source.BrandID), LastReplicationStamp = ((global::System.Byte[]?)source.LastReplicationStamp), LastReplicationDate = ((global::System.DateTime?)source.LastReplicationDate), CreateDate = ((global::System.DateTime)source.CreateDate), LastSaveDate = ((global::System.DateTime?)source.LastSaveDate), CreatedByUserID = ((global::System.Int64)source.CreatedByUserID), LastSavedByUserID = ((global::System.Int64)source.LastSavedByUserID), IsDeleted = ((global::System.Boolean)source.IsDeleted) };
+            return new global::VelsaRix.ADP.Menus.Data.Entities.BrandMapping { Code = ((global::System.String?)source.Code), BrandAbbreviation = ((global::System.String?)source.BrandAbbreviation), BrandID = ((global::System.Int64?)source.BrandID), LastReplicationStamp = ((global::System.Byte[]?)source.LastReplicationStamp), LastReplicationDate = ((global::System.DateTime?)source.LastReplicationDate), CreateDate = ((global::System.DateTimeOffset)source.CreateDate), LastSaveDate = ((global::System.DateTimeOffset)source.LastSaveDate), CreatedByUserID = ((global::System.Int64)source.CreatedByUserID), LastSavedByUserID = ((global::System.Int64)source.LastSavedByUserID), IsDeleted = ((global::System.Boolean)source.IsDeleted) };
         }
 
         public global::VelsaRix.ADP.Menus.Shared.DTOs.BrandMapping.BrandMappingDTO MapToBrandMappingDTO(global::VelsaRix.ADP.Menus.Data.Entities.BrandMapping source) {
@@ -118,7 +170,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data {
             // BrandID becomes a nested select object only when present, so a null BrandID leaves
             // Brand null and never an object with an empty Value. The null-forgiving cast after
             // the null test is what lets the non-nullable string conversion run.
-            return new global::VelsaRix.ADP.Menus.Shared.DTOs.BrandMapping.BrandMappingDTO { ID = global::ShiftMapper.ValueConverter.ToInvariantString<global::System.Int64>(((global::System.Int64)source.ID)), Code = ((global::System.String?)source.Code), BrandAbbreviation = ((global::System.String?)source.BrandAbbreviation), Brand = source.BrandID is null ? null : new global::VelsaRix.ShiftEntity.Model.Dtos.ShiftEntitySelectDTO { Value = ((global::System.String?)global::ShiftMapper.ValueConverter.ToInvariantString<global::System.Int64>(((global::System.Int64)source.BrandID!))) }, CreateDate = ((global::System.DateTime)source.CreateDate), LastSaveDate = ((global::System.DateTime?)source.LastSaveDate), CreatedByUserID = ((global::System.String?)global::ShiftMapper.ValueConverter.ToInvariantString<global::System.Int64>(((global::System.Int64)source.CreatedByUserID))), LastSavedByUserID = ((global::System.String?)global::ShiftMapper.ValueConverter.ToInvariantString<global::System.Int64>(((global::System.Int64)source.LastSavedByUserID))), IsDeleted = ((global::System.Boolean)source.IsDeleted) };
+            return new global::VelsaRix.ADP.Menus.Shared.DTOs.BrandMapping.BrandMappingDTO { ID = global::ShiftMapper.ValueConverter.ToInvariantString<global::System.Int64>(((global::System.Int64)source.ID)), Code = ((global::System.String?)source.Code), BrandAbbreviation = ((global::System.String?)source.BrandAbbreviation), Brand = source.BrandID is null ? null : new global::VelsaRix.ShiftEntity.Model.Dtos.ShiftEntitySelectDTO { Value = ((global::System.String?)global::ShiftMapper.ValueConverter.ToInvariantString<global::System.Int64>(((global::System.Int64)source.BrandID!))) }, CreateDate = ((global::System.DateTimeOffset)source.CreateDate), LastSaveDate = ((global::System.DateTimeOffset)source.LastSaveDate), CreatedByUserID = ((global::System.String?)global::ShiftMapper.ValueConverter.ToInvariantString<global::System.Int64>(((global::System.Int64)source.CreatedByUserID))), LastSavedByUserID = ((global::System.String?)global::ShiftMapper.ValueConverter.ToInvariantString<global::System.Int64>(((global::System.Int64)source.LastSavedByUserID))), IsDeleted = ((global::System.Boolean)source.IsDeleted) };
         }
 
         public global::VelsaRix.ADP.Menus.Shared.DTOs.BrandMapping.BrandMappingListDTO MapToBrandMappingListDTO(global::VelsaRix.ADP.Menus.Data.Entities.BrandMapping source) {
@@ -141,7 +193,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data {
             if (source == null) { throw new global::System.ArgumentNullException(paramName: "source"); }
             // The analytics model keeps ID as a number instead of a string and, alone among the
             // store models, carries LastSaveDate.
-            return new global::VelsaRix.ADP.Models.Service.DuckDB.BrandMappingDuckDBModel { ID = ((global::System.Int64)source.ID), BrandID = ((global::System.Int64?)source.BrandID), Code = ((global::System.String?)source.Code), BrandAbbreviation = ((global::System.String?)source.BrandAbbreviation), IsDeleted = ((global::System.Boolean)source.IsDeleted), LastSaveDate = ((global::System.DateTime?)source.LastSaveDate) };
+            return new global::VelsaRix.ADP.Models.Service.DuckDB.BrandMappingDuckDBModel { ID = ((global::System.Int64)source.ID), BrandID = ((global::System.Int64?)source.BrandID), Code = ((global::System.String?)source.Code), BrandAbbreviation = ((global::System.String?)source.BrandAbbreviation), IsDeleted = ((global::System.Boolean)source.IsDeleted), LastSaveDate = ((global::System.DateTimeOffset)source.LastSaveDate) };
         }
 
         /// <summary>

@@ -130,6 +130,18 @@ internal sealed partial class GeneratedMapper : ShiftMapperBase, IMapper
         return destination;
     }
 
+    private global::System.Linq.Expressions.Expression<global::System.Func<global::VelsaRix.ADP.Menus.Shared.DTOs.StandaloneReplacementItemGroup.StandaloneReplacementItemGroupDTO, global::VelsaRix.ADP.Menus.Data.Entities.StandaloneReplacementItemGroup>> ShiftMapperProjection_VelsaRix_ADP_Menus_Shared_DTOs_StandaloneReplacementItemGroup_StandaloneReplacementItemGroupDTO_To_VelsaRix_ADP_Menus_Data_Entities_StandaloneReplacementItemGroup => _ShiftMapperProjection_VelsaRix_ADP_Menus_Shared_DTOs_StandaloneReplacementItemGroup_StandaloneReplacementItemGroupDTO_To_VelsaRix_ADP_Menus_Data_Entities_StandaloneReplacementItemGroup ??= Customizations.Compose<global::VelsaRix.ADP.Menus.Shared.DTOs.StandaloneReplacementItemGroup.StandaloneReplacementItemGroupDTO, global::VelsaRix.ADP.Menus.Data.Entities.StandaloneReplacementItemGroup>(source => new global::VelsaRix.ADP.Menus.Data.Entities.StandaloneReplacementItemGroup
+    {
+        Name = source.Name,
+        MenuCode = source.MenuCode,
+        LabourCode = source.LabourCode,
+        CreateDate = source.CreateDate,
+        LastSaveDate = source.LastSaveDate,
+        CreatedByUserID = global::ShiftMapper.ValueConverter.ParseOrNull<long>(source.CreatedByUserID, "StandaloneReplacementItemGroupDTO.CreatedByUserID -> StandaloneReplacementItemGroup.CreatedByUserID"),
+        LastSavedByUserID = global::ShiftMapper.ValueConverter.ParseOrNull<long>(source.LastSavedByUserID, "StandaloneReplacementItemGroupDTO.LastSavedByUserID -> StandaloneReplacementItemGroup.LastSavedByUserID"),
+        IsDeleted = source.IsDeleted,
+    });
+
     /// <summary>
     /// Projects a queryable of VelsaRix.ADP.Menus.Shared.DTOs.StandaloneReplacementItemGroup.StandaloneReplacementItemGroupDTO so Entity Framework translates the map to SQL.
     /// </summary>

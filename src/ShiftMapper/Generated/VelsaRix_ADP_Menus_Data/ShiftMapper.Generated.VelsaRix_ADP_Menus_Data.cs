@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using System.Linq.Expressions;
-using VelsaRix.ShiftMapper.Core;
 using VelsaRix.ADP.Menus.Data.Entities;
 using VelsaRix.ADP.Menus.Shared.DTOs.LabourRate;
 using VelsaRix.ADP.Menus.Shared.DTOs.MenuVersion;
@@ -14,7 +13,7 @@ using VelsaRix.ADP.Menus.Shared.DTOs.MenuVariant;
 
 namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data;
 
-internal sealed partial class GeneratedMapper : VelsaRix.ShiftMapper.Core.ShiftMapperBase, VelsaRix.ShiftMapper.Core.IMapper
+internal sealed partial class GeneratedMapper : global::ShiftMapper.ShiftMapperBase, global::ShiftMapper.IMapper
 {
     /// <summary>
     /// This is kept as an expression tree rather than a delegate so Entity Framework Core can
@@ -38,6 +37,54 @@ internal sealed partial class GeneratedMapper : VelsaRix.ShiftMapper.Core.ShiftM
                 IsDeleted = source.IsDeleted,
                 LastSaveDate = source.LastSaveDate,
             });
+
+    private global::System.Linq.Expressions.Expression<global::System.Func<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant, global::VelsaRix.ADP.Menus.Shared.DTOs.MenuVariant.MenuVariantDTO>> ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_MenuVariant_To_VelsaRix_ADP_Menus_Shared_DTOs_MenuVariant_MenuVariantDTO => _ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_MenuVariant_To_VelsaRix_ADP_Menus_Shared_DTOs_MenuVariant_MenuVariantDTO ??= Customizations.Compose<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant, global::VelsaRix.ADP.Menus.Shared.DTOs.MenuVariant.MenuVariantDTO>(source => new global::VelsaRix.ADP.Menus.Shared.DTOs.MenuVariant.MenuVariantDTO
+    {
+        ID = source.ID.ToString(),
+        MenuID = source.MenuID.ToString(),
+        Name = source.Name,
+        MenuPrefix = source.MenuPrefix,
+        MenuPostfix = source.MenuPostfix,
+        StandaloneMenuPrefix = source.StandaloneMenuPrefix,
+        StandaloneMenuPostfix = source.StandaloneMenuPostfix,
+        LabourRate = source.LabourRate,
+        DiscountPercentage = source.DiscountPercentage,
+        IsFree = source.IsFree,
+        HasStandaloneItems = source.HasStandaloneItems,
+        CreateDate = source.CreateDate,
+        LastSaveDate = source.LastSaveDate,
+        CreatedByUserID = source.CreatedByUserID.HasValue ? source.CreatedByUserID.Value.ToString() : null,
+        LastSavedByUserID = source.LastSavedByUserID.HasValue ? source.LastSavedByUserID.Value.ToString() : null,
+        IsDeleted = source.IsDeleted,
+    }, new global::ShiftMapper.MapCustomizations.NestedBinding[] { new global::ShiftMapper.MapCustomizations.NestedBinding("LabourRates", "LabourRates", ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_MenuVariantLabourRate_To_VelsaRix_ADP_Menus_Shared_DTOs_LabourRate_LabourRateByCountryDTO, "ToList", false), new global::ShiftMapper.MapCustomizations.NestedBinding("LabourDetails", "LabourDetails", ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_MenuLabourDetails_To_VelsaRix_ADP_Menus_Shared_DTOs_LabourDetails_LabourDetailsDTO, "ToList", false) });
+
+    private global::System.Linq.Expressions.Expression<global::System.Func<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant, global::VelsaRix.ADP.Menus.Shared.DTOs.MenuVariant.MenuVariantListDTO>> ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_MenuVariant_To_VelsaRix_ADP_Menus_Shared_DTOs_MenuVariant_MenuVariantListDTO => _ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_MenuVariant_To_VelsaRix_ADP_Menus_Shared_DTOs_MenuVariant_MenuVariantListDTO ??= Customizations.Compose<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant, global::VelsaRix.ADP.Menus.Shared.DTOs.MenuVariant.MenuVariantListDTO>(source => new global::VelsaRix.ADP.Menus.Shared.DTOs.MenuVariant.MenuVariantListDTO
+    {
+        ID = source.ID.ToString(),
+        MenuID = source.MenuID.ToString(),
+        Name = source.Name,
+        MenuPrefix = source.MenuPrefix,
+        MenuPostfix = source.MenuPostfix,
+        StandaloneMenuPrefix = source.StandaloneMenuPrefix,
+        StandaloneMenuPostfix = source.StandaloneMenuPostfix,
+        LabourRate = source.LabourRate,
+        HasStandaloneItems = source.HasStandaloneItems,
+        IsDeleted = source.IsDeleted,
+    });
+
+    private global::System.Linq.Expressions.Expression<global::System.Func<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant, global::VelsaRix.ADP.Models.Service.Cosmos.MenuVariantCosmosModel>> ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_MenuVariant_To_VelsaRix_ADP_Models_Service_Cosmos_MenuVariantCosmosModel => _ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_MenuVariant_To_VelsaRix_ADP_Models_Service_Cosmos_MenuVariantCosmosModel ??= Customizations.Compose<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant, global::VelsaRix.ADP.Models.Service.Cosmos.MenuVariantCosmosModel>(source => new global::VelsaRix.ADP.Models.Service.Cosmos.MenuVariantCosmosModel
+    {
+        id = source.ID.ToString(),
+        MenuPrefix = source.MenuPrefix,
+        MenuPostfix = source.MenuPostfix,
+        StandaloneMenuPrefix = source.StandaloneMenuPrefix,
+        StandaloneMenuPostfix = source.StandaloneMenuPostfix,
+        LabourRate = source.LabourRate,
+        DiscountPercentage = source.DiscountPercentage,
+        IsFree = source.IsFree,
+        HasStandaloneItems = source.HasStandaloneItems,
+        IsDeleted = source.IsDeleted,
+    });
 
     public IQueryable<TDestination> ProjectTo<TDestination>(IQueryable<MenuVariant> source)
     {

@@ -91,6 +91,46 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
                 IsDeleted = source.IsDeleted,
             };
         }
+        private global::System.Linq.Expressions.Expression<global::System.Func<global::VelsaRix.ADP.Menus.Data.Entities.Menu, global::VelsaRix.ADP.Menus.Shared.DTOs.Menu.MenuDTO>> ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_Menu_To_VelsaRix_ADP_Menus_Shared_DTOs_Menu_MenuDTO => _ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_Menu_To_VelsaRix_ADP_Menus_Shared_DTOs_Menu_MenuDTO ??= Customizations.Compose<global::VelsaRix.ADP.Menus.Data.Entities.Menu, global::VelsaRix.ADP.Menus.Shared.DTOs.Menu.MenuDTO>(source => new global::VelsaRix.ADP.Menus.Shared.DTOs.Menu.MenuDTO
+        {
+            ID = source.ID.ToString(),
+            BasicModelCode = source.BasicModelCode,
+            BrandID = source.BrandID.HasValue ? source.BrandID.Value.ToString() : null,
+            VehicleModel = source.VehicleModelID == null ? null : new global::VelsaRix.ShiftEntity.Model.Dtos.ShiftEntitySelectDTO { Value = source.VehicleModelID.Value.ToString(), Text = source.VehicleModel == null ? null : source.VehicleModel.Name },
+            CreateDate = source.CreateDate,
+            LastSaveDate = source.LastSaveDate,
+            CreatedByUserID = source.CreatedByUserID.HasValue ? source.CreatedByUserID.Value.ToString() : null,
+            LastSavedByUserID = source.LastSavedByUserID.HasValue ? source.LastSavedByUserID.Value.ToString() : null,
+            IsDeleted = source.IsDeleted,
+        });
+
+        private global::System.Linq.Expressions.Expression<global::System.Func<global::VelsaRix.ADP.Menus.Data.Entities.Menu, global::VelsaRix.ADP.Menus.Shared.DTOs.Menu.MenuListDTO>> ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_Menu_To_VelsaRix_ADP_Menus_Shared_DTOs_Menu_MenuListDTO => _ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_Menu_To_VelsaRix_ADP_Menus_Shared_DTOs_Menu_MenuListDTO ??= Customizations.Compose<global::VelsaRix.ADP.Menus.Data.Entities.Menu, global::VelsaRix.ADP.Menus.Shared.DTOs.Menu.MenuListDTO>(source => new global::VelsaRix.ADP.Menus.Shared.DTOs.Menu.MenuListDTO
+        {
+            ID = source.ID.ToString(),
+            BasicModelCode = source.BasicModelCode,
+            BrandID = source.BrandID.HasValue ? source.BrandID.Value.ToString() : null,
+            IsDeleted = source.IsDeleted,
+        });
+
+        private global::System.Linq.Expressions.Expression<global::System.Func<global::VelsaRix.ADP.Menus.Data.Entities.Menu, global::VelsaRix.ADP.Models.Service.DuckDB.MenuDuckDBModel>> ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_Menu_To_VelsaRix_ADP_Models_Service_DuckDB_MenuDuckDBModel => _ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_Menu_To_VelsaRix_ADP_Models_Service_DuckDB_MenuDuckDBModel ??= Customizations.Compose<global::VelsaRix.ADP.Menus.Data.Entities.Menu, global::VelsaRix.ADP.Models.Service.DuckDB.MenuDuckDBModel>(source => new global::VelsaRix.ADP.Models.Service.DuckDB.MenuDuckDBModel
+        {
+            ID = source.ID,
+            BasicModelCode = source.BasicModelCode,
+            VehicleModelID = source.VehicleModelID,
+            IsDeleted = source.IsDeleted,
+            LastSaveDate = source.LastSaveDate,
+        });
+
+        public global::System.Linq.IQueryable<TDestination> ProjectTo<TDestination>(global::System.Linq.IQueryable<global::VelsaRix.ADP.Menus.Data.Entities.Menu> source)
+        {
+            if (source is null) throw new global::System.ArgumentNullException(nameof(source));
+            if (typeof(TDestination) == typeof(global::VelsaRix.ADP.Menus.Data.Entities.Menu)) return (global::System.Linq.IQueryable<TDestination>)(object)global::System.Linq.Queryable.Select(source, ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_Menu_To_VelsaRix_ADP_Menus_Data_Entities_Menu);
+            if (typeof(TDestination) == typeof(global::VelsaRix.ADP.Menus.Shared.DTOs.Menu.MenuDTO)) return (global::System.Linq.IQueryable<TDestination>)(object)global::System.Linq.Queryable.Select(source, ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_Menu_To_VelsaRix_ADP_Menus_Shared_DTOs_Menu_MenuDTO);
+            if (typeof(TDestination) == typeof(global::VelsaRix.ADP.Menus.Shared.DTOs.Menu.MenuListDTO)) return (global::System.Linq.IQueryable<TDestination>)(object)global::System.Linq.Queryable.Select(source, ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_Menu_To_VelsaRix_ADP_Menus_Shared_DTOs_Menu_MenuListDTO);
+            if (typeof(TDestination) == typeof(global::VelsaRix.ADP.Models.Service.DuckDB.MenuDuckDBModel)) return (global::System.Linq.IQueryable<TDestination>)(object)global::System.Linq.Queryable.Select(source, ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_Menu_To_VelsaRix_ADP_Models_Service_DuckDB_MenuDuckDBModel);
+            throw new global::System.InvalidOperationException($"ShiftMapper: no map registered from 'VelsaRix.ADP.Menus.Data.Entities.Menu' to '{typeof(TDestination)}'. " + "Add CreateMap<Source, Destination>() in your mapper's constructor.");
+        }
+
         public MenuDTO MapToMenuDTO(Menu source)
         {
             if ((object?)source == null)

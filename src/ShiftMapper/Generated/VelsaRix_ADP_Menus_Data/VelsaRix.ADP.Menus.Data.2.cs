@@ -8,6 +8,11 @@ using System.Runtime.CompilerServices;
 
 internal static partial class MapperExtensions
 {
+    /// <summary>
+    /// The generated mapper that a Mapper built from this assembly serves.
+    /// </summary>
+    private static GeneratedMapper Root(ShiftMapper.Mapper mapper) => (GeneratedMapper)mapper.Generated;
+
     /// <inheritdoc cref="VelsaRix.ADP.Menus.Shared.DTOs.ServiceInterval.ServiceIntervalDTO" />
     public static System.Linq.IQueryable<TDestination> ProjectTo<TDestination>(this System.Linq.IQueryable<global::VelsaRix.ADP.Menus.Shared.DTOs.ServiceInterval.ServiceIntervalDTO> source, ShiftMapper.Mapper mapper) => Root(mapper).ProjectTo<TDestination>(source);
 

@@ -1,8 +1,6 @@
 using Microsoft.EntityFrameworkCore;
 using VelsaRix.ADP.Menus.Shared.DTOs;
 using VelsaRix.ADP.Menus.Shared.DTOs.MenuVersion;
-using VelsaRix.ADP.Models;
-using VelsaRix.ADP.Models.DTOs;
 using VelsaRix.ShiftEntity.Core;
 using VelsaRix.ShiftEntity.EFCore;
 using System.Linq.Expressions;

@@ -1,7 +1,6 @@
 using VelsaRix.ADP.Menus.Data.Entities;
 using VelsaRix.ADP.Models.Service.Cosmos;
 using VelsaRix.ADP.Models.Service.DuckDB;
-using VelsaRix.ShiftEntity.Core.Dtos;
 using VelsaRix.ShiftEntity.EFCore;
 using System.Collections.Generic;
 

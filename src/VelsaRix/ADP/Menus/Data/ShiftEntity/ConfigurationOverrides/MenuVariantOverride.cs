@@ -1,13 +1,9 @@
 using ShiftMapper;
 using VelsaRix.ADP.Menus.Data.Entities;
-using VelsaRix.ADP.Menus.Data.ShiftEntity.Validators;
 using VelsaRix.ADP.Menus.Shared.DTOs.MenuVariant;
-using VelsaRix.ADP.Models;
 using VelsaRix.ADP.Models.Service.Cosmos;
 using VelsaRix.ADP.Models.Service.DuckDB;
-using VelsaRix.EntityFrameworkCore.ShiftEntity;
 using VelsaRix.ShiftEntity.Core;
-using VelsaRix.ShiftEntity.Core.Dtos;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 

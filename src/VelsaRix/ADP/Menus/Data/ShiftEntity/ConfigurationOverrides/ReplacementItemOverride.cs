@@ -1,11 +1,7 @@
 using ShiftMapper;
 using VelsaRix.ADP.Menus.Data.Entities;
-using VelsaRix.ADP.Menus.Data.ShiftEntity.Validators;
 using VelsaRix.ADP.Menus.Shared.DTOs.ReplcamentItem;
-using VelsaRix.ADP.Models;
-using VelsaRix.EntityFrameworkCore.ShiftEntity;
-using VelsaRix.EntityFrameworkCore.TypeAuth.Services;
-using VelsaRix.ShiftEntity.Core.Dtos;
+using VelsaRix.ShiftEntity.Core;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 

@@ -1,10 +1,6 @@
 using ShiftMapper;
 using VelsaRix.ADP.Menus.Data.Entities;
-using VelsaRix.ADP.Menus.Data.ShiftEntity.Validators;
 using VelsaRix.ADP.Menus.Shared.DTOs.VehicleModel;
-using VelsaRix.ADP.Models.Models.ServiceModel;
-using VelsaRix.EntityFrameworkCore.ShiftEntity;
-using VelsaRix.ShiftEntity.Core.Dtos;
 using System.Collections.Generic;
 using System.Text.Json.Serialization;
 

@@ -1,0 +1,16 @@
+using VelsaRix.ShiftEntity.Core;
+
+namespace VelsaRix.ADP.Menus.Data.Entities;
+
+public class Menu : ShiftEntity<Menu>
+{
+    public string? BasicModelCode { get; set; }
+
+    public long? BrandID { get; set; }
+
+    public long? VehicleModelID { get; set; }
+
+    public virtual VehicleModel? VehicleModel { get; set; }
+
+    public virtual ICollection<MenuVariant> Variants { get; set; } = new HashSet<MenuVariant>();
+}

@@ -1,0 +1,10 @@
+namespace VelsaRix.ADP.Menus.Data.Entities;
+
+public class VehicleModelLabourDetails
+{
+    public long ServiceIntervalGroupID { get; set; }
+
+    public decimal AllowedTime { get; set; }
+
+    public decimal Consumable { get; set; }
+}

@@ -1,0 +1,5 @@
+namespace VelsaRix.ADP.Menus.Shared.DTOs.MenuTree;
+
+public class MenuTreeDTO
+{
+}

@@ -1,0 +1,5 @@
+namespace VelsaRix.ADP.Menus.Shared.DTOs.ReplcamentItem;
+
+public class ServiceIntervalGroupReplacaementItemDTO
+{
+}

@@ -1,0 +1,16 @@
+using VelsaRix.ShiftEntity.Model.Dtos;
+
+namespace VelsaRix.ADP.Menus.Shared.DTOs.ServiceInterval;
+
+public class ServiceIntervalDTO : ShiftEntityViewAndUpsertDTO
+{
+    public string? Code { get; set; }
+
+    public string? FullName { get; set; }
+
+    public int? ValueInMeter { get; set; }
+
+    public string? Description { get; set; }
+
+    public ShiftEntitySelectDTO ServiceIntervalGroup { get; set; } = default!;
+}

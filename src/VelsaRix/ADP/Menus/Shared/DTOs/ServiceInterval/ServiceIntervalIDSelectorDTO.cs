@@ -1,0 +1,5 @@
+namespace VelsaRix.ADP.Menus.Shared.DTOs.ServiceInterval;
+
+public class ServiceIntervalIDSelectorDTO
+{
+}

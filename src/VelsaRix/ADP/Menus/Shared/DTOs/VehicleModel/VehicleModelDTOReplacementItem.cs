@@ -1,0 +1,5 @@
+namespace VelsaRix.ADP.Menus.Shared.DTOs.VehicleModel;
+
+public class VehicleModelDTOReplacementItem
+{
+}

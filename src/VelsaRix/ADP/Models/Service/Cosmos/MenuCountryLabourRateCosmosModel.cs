@@ -1,0 +1,5 @@
+namespace VelsaRix.ADP.Models.Service.Cosmos;
+
+public class MenuCountryLabourRateCosmosModel
+{
+}
