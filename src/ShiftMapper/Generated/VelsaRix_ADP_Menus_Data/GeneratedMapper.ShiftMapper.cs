@@ -109,8 +109,8 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
                                 , LastReplicationDate = source.LastReplicationDate
                                 , CreateDate = (global::System.DateTimeOffset)source.CreateDate
                                 , LastSaveDate = (global::System.DateTimeOffset)source.LastSaveDate
-                                , CreatedByUserID = (global::System.Int64)source.CreatedByUserID
-                                , LastSavedByUserID = (global::System.Int64)source.LastSavedByUserID
+                                , CreatedByUserID = source.CreatedByUserID
+                                , LastSavedByUserID = source.LastSavedByUserID
                                 , IsDeleted = (global::System.Boolean)source.IsDeleted
                             };
         }
@@ -130,8 +130,8 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
                             };
             destination_1.CreateDate = (global::System.DateTimeOffset)source.CreateDate;
             destination_1.LastSaveDate = (global::System.DateTimeOffset)source.LastSaveDate;
-            destination_1.CreatedByUserID = ValueConverter.ToInvariantString((global::System.Int64)source.CreatedByUserID);
-            destination_1.LastSavedByUserID = ValueConverter.ToInvariantString((global::System.Int64)source.LastSavedByUserID);
+            destination_1.CreatedByUserID = ValueConverter.ToInvariantString(source.CreatedByUserID);
+            destination_1.LastSavedByUserID = ValueConverter.ToInvariantString(source.LastSavedByUserID);
             destination_1.IsDeleted = (global::System.Boolean)source.IsDeleted;
             return destination_1;
         }

@@ -31,10 +31,7 @@ internal sealed partial class GeneratedMapper : global::ShiftMapper.ShiftMapperB
         // The cast to a nullable decimal keeps a missing labour rate as null instead of turning it
         // into zero.
         __shiftMapperResult.LabourRate = (decimal?)source.LabourRate;
-        // The casts on DiscountPercentage and the flags assume these values are present. If the
-        // entity members are nullable, a null value throws InvalidOperationException here instead
-        // of defaulting.
-        __shiftMapperResult.DiscountPercentage = (decimal)source.DiscountPercentage;
+        __shiftMapperResult.DiscountPercentage = source.DiscountPercentage;
         __shiftMapperResult.IsFree = (bool)source.IsFree;
         __shiftMapperResult.HasStandaloneItems = (bool)source.HasStandaloneItems;
         __shiftMapperResult.CreateDate = source.CreateDate;
@@ -99,7 +96,7 @@ internal sealed partial class GeneratedMapper : global::ShiftMapper.ShiftMapperB
 , StandaloneMenuPrefix = source.StandaloneMenuPrefix
 , StandaloneMenuPostfix = source.StandaloneMenuPostfix
 , LabourRate = source.LabourRate
-, DiscountPercentage = (decimal)source.DiscountPercentage
+, DiscountPercentage = source.DiscountPercentage
 , IsFree = (bool)source.IsFree
 , HasStandaloneItems = (bool)source.HasStandaloneItems
 , IsDeleted = (bool)source.IsDeleted

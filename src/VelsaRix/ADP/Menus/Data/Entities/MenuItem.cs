@@ -6,7 +6,11 @@ public class MenuItem : ShiftEntity<MenuItem>
 {
     public long MenuVariantID { get; set; }
 
+    public virtual MenuVariant? MenuVariant { get; set; }
+
     public long? ReplacementItemVehicleModelID { get; set; }
+
+    public virtual ReplacementItemVehicleModel? ReplacementItemVehicleModel { get; set; }
 
     public decimal? StandaloneAllowedTime { get; set; }
 

@@ -6,6 +6,8 @@ public class MenuLabourDetails : ShiftEntity<MenuLabourDetails>
 {
     public long MenuVariantID { get; set; }
 
+    public virtual MenuVariant? MenuVariant { get; set; }
+
     public long ServiceIntervalGroupID { get; set; }
 
     public decimal AllowedTime { get; set; }

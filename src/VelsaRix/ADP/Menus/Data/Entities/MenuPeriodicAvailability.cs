@@ -6,5 +6,7 @@ public class MenuPeriodicAvailability : ShiftEntity<MenuPeriodicAvailability>
 {
     public long MenuVariantID { get; set; }
 
+    public virtual MenuVariant? MenuVariant { get; set; }
+
     public long ServiceIntervalID { get; set; }
 }

@@ -5,4 +5,6 @@ namespace VelsaRix.ADP.Menus.Data.Entities;
 public class ReplacementItemVehicleModel : ShiftEntity<ReplacementItemVehicleModel>
 {
     public long ReplacementItemID { get; set; }
+
+    public virtual ReplacementItem? ReplacementItem { get; set; }
 }

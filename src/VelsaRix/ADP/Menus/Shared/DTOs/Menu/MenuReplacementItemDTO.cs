@@ -2,4 +2,5 @@ namespace VelsaRix.ADP.Menus.Shared.DTOs.Menu;
 
 public class MenuReplacementItemDTO
 {
+    public string? ReplacementItemID { get; set; }
 }

@@ -2,4 +2,5 @@ namespace VelsaRix.ADP.Menus.Shared.DTOs.ReplcamentItem;
 
 public class ServiceIntervalGroupReplacaementItemDTO
 {
+    public string? ServiceIntervalGroupID { get; set; }
 }
