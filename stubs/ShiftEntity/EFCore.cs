@@ -47,12 +47,13 @@ public class ShiftRepository<TDbContext, TEntity, TListDTO, TViewAndUpsertDTO>
     public virtual ValueTask<IQueryable<TEntity>> GetIQueryable() => ValueTask.FromResult<IQueryable<TEntity>>(db.Set<TEntity>());
 
     /// <summary>
-    /// Maps the DTO into the entity (a delete only flags it), stamps the audit fields and adds a
-    /// new entity to its set; SaveChangesAsync writes it.
+    /// Maps the DTO into the entity (a delete only flags it), stamps the audit fields (an update
+    /// keeps the entity's creation stamp) and adds a new entity to its set; SaveChangesAsync writes it.
     /// </summary>
     public virtual ValueTask<TEntity> UpsertAsync(TEntity entity, TViewAndUpsertDTO dto, ActionTypes actionType, long? userId = null, Guid? idempotencyKey = null, bool disableDefaultDataLevelAccess = false, bool disableGlobalFilters = false)
     {
         var now = DateTimeOffset.UtcNow;
+        var (created, createdBy) = (entity.CreateDate, entity.CreatedByUserID);
         if (actionType == ActionTypes.Delete)
             entity.IsDeleted = true;
         else
@@ -60,10 +61,10 @@ public class ShiftRepository<TDbContext, TEntity, TListDTO, TViewAndUpsertDTO>
 
         if (actionType == ActionTypes.Insert)
         {
-            entity.CreateDate = now;
-            entity.CreatedByUserID = userId;
+            (created, createdBy) = (now, userId);
             db.Set<TEntity>().Add(entity);
         }
+        (entity.CreateDate, entity.CreatedByUserID) = (created, createdBy);
         entity.LastSaveDate = now;
         entity.LastSavedByUserID = userId;
 
