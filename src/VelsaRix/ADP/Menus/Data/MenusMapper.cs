@@ -15,7 +15,8 @@ namespace VelsaRix.ADP.Menus.Data;
 
 /// <summary>
 /// The values the generated mapper can't copy member by member, and the hooks that fill the child
-/// rows a DTO carries. Rules stay expressions EF Core can translate, since projections bind them.
+/// rows a DTO carries. Rules stay expressions EF Core can translate, since projections bind them,
+/// and give null where a related row isn't loaded.
 /// </summary>
 public class MenusMapper : ShiftMapperBase
 {
@@ -27,16 +28,16 @@ public class MenusMapper : ShiftMapperBase
 
         // Item, labour and period documents repeat their variant's identity.
         CreateMap<MenuItem, MenuItemCosmosModel>()
-            .ForMember(d => d.BasicModelCode, s => s.MenuVariant!.Menu!.BasicModelCode)
+            .ForMember(d => d.BasicModelCode, s => s.MenuVariant == null || s.MenuVariant.Menu == null ? null : s.MenuVariant.Menu.BasicModelCode)
             .ForMember(d => d.MenuItemID, s => s.ID)
             .ForMember(d => d.VariantID, s => s.MenuVariantID)
             .ForMember(d => d.HasReplacementItem, s => s.ReplacementItemVehicleModelID != null)
-            .ForMember(d => d.ReplacementItemDeleted, s => s.ReplacementItemVehicleModel != null && s.ReplacementItemVehicleModel.ReplacementItem!.IsDeleted);
+            .ForMember(d => d.ReplacementItemDeleted, s => s.ReplacementItemVehicleModel != null && s.ReplacementItemVehicleModel.ReplacementItem != null && s.ReplacementItemVehicleModel.ReplacementItem.IsDeleted);
         CreateMap<MenuLabourDetails, MenuLabourCosmosModel>()
-            .ForMember(d => d.BasicModelCode, s => s.MenuVariant!.Menu!.BasicModelCode!)
+            .ForMember(d => d.BasicModelCode, s => s.MenuVariant == null || s.MenuVariant.Menu == null ? null! : s.MenuVariant.Menu.BasicModelCode!)
             .ForMember(d => d.VariantID, s => s.MenuVariantID);
         CreateMap<MenuPeriodicAvailability, MenuPeriodCosmosModel>()
-            .ForMember(d => d.BasicModelCode, s => s.MenuVariant!.Menu!.BasicModelCode!)
+            .ForMember(d => d.BasicModelCode, s => s.MenuVariant == null || s.MenuVariant.Menu == null ? null! : s.MenuVariant.Menu.BasicModelCode!)
             .ForMember(d => d.VariantID, s => s.MenuVariantID);
 
         CreateMap<MenuVariant, MenuVariantDTO>()
@@ -49,10 +50,10 @@ public class MenusMapper : ShiftMapperBase
         CreateMap<MenuVariant, MenuVariantCosmosModel>()
             .ForMember(d => d.VariantID, s => s.ID)
             .ForMember(d => d.VariantName, s => s.Name)
-            .ForMember(d => d.BasicModelCode, s => s.Menu!.BasicModelCode)
-            .ForMember(d => d.BrandID, s => s.Menu!.BrandID)
-            .ForMember(d => d.Model, s => s.Menu!.VehicleModel == null ? null : s.Menu.VehicleModel.Name)
-            .ForMember(d => d.MenuIsDeleted, s => s.Menu!.IsDeleted)
+            .ForMember(d => d.BasicModelCode, s => s.Menu == null ? null : s.Menu.BasicModelCode)
+            .ForMember(d => d.BrandID, s => s.Menu == null ? null : s.Menu.BrandID)
+            .ForMember(d => d.Model, s => s.Menu == null || s.Menu.VehicleModel == null ? null : s.Menu.VehicleModel.Name)
+            .ForMember(d => d.MenuIsDeleted, s => s.Menu != null && s.Menu.IsDeleted)
             .ForMember(d => d.CountryLabourRates, s => s.LabourRates.Select(r => new MenuCountryLabourRateCosmosModel { CountryID = r.CountryID, LabourRate = r.LabourRate }).ToList());
         CreateMap<MenuVariantDTO, MenuVariant>().AfterMap((dto, variant) =>
         {
@@ -74,7 +75,7 @@ public class MenusMapper : ShiftMapperBase
             Replace(item.ReplacementItemServiceIntervalGroups, dto.ServiceIntervalGroups.Select(g => new ReplacementItemServiceIntervalGroup { ServiceIntervalGroupID = g.ServiceIntervalGroupID.ToLong() })));
 
         CreateMap<ServiceInterval, ServiceIntervalListDTO>()
-            .ForMember(d => d.ServiceIntervalGroupName, s => s.ServiceIntervalGroup!.Name);
+            .ForMember(d => d.ServiceIntervalGroupName, s => s.ServiceIntervalGroup == null ? null : s.ServiceIntervalGroup.Name);
         CreateMap<ServiceInterval, ServiceIntervalCosmosModel>()
             .ForMember(d => d.ServiceIntervalID, s => s.ID);
         CreateMap<ServiceIntervalGroup, ServiceIntervalGroupCosmosModel>()
