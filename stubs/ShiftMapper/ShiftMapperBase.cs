@@ -16,7 +16,7 @@ public abstract class ShiftMapperBase
     /// <summary>
     /// What this mapper class registered with CreateMap.
     /// </summary>
-    public ShiftMapperConfigurationSurface Registrations { get; } = new();
+    internal ShiftMapperConfigurationSurface Registrations { get; } = new();
 
     protected MapRegistration<TSource, TDestination> CreateMap<TSource, TDestination>() => new(Registrations);
 
