@@ -22,8 +22,7 @@ public sealed class MapCustomizations(ShiftMapperConfigurationSurface surface)
         if (!surface.Rules.TryGetValue((typeof(TSource), typeof(TDestination), member), out var rule))
             throw new InvalidOperationException($"ShiftMapper: no value rule for {typeof(TDestination).Name}.{member} when mapping from {typeof(TSource).Name}. Add CreateMap<{typeof(TSource).Name}, {typeof(TDestination).Name}>().ForMember(d => d.{member}, ...) in your mapper's constructor.");
 
-        var body = rule.Body.Type == typeof(TValue) ? rule.Body : Expression.Convert(rule.Body, typeof(TValue));
-        return Expression.Lambda<Func<TSource, TValue>>(body, rule.Parameters).Compile();
+        return Expression.Lambda<Func<TSource, TValue>>(Convert(rule.Body, typeof(TValue)), rule.Parameters).Compile();
     }
 
     /// <summary>
@@ -43,20 +42,20 @@ public sealed class MapCustomizations(ShiftMapperConfigurationSurface surface)
         var added = new List<MemberBinding>();
         foreach (var (key, rule) in rules)
         {
-            var member = Member(typeof(TDestination), key.Member);
+            var (member, type) = Member(typeof(TDestination), key.Member);
             var value = new ParameterReplacer(rule.Parameters[0], source).Visit(rule.Body);
-            added.Add(Expression.Bind(member, Convert(value, member)));
+            added.Add(Expression.Bind(member, Convert(value, type)));
         }
         foreach (var nested in nestedBindings)
         {
-            var member = Member(typeof(TDestination), nested.DestinationMember);
+            var (member, type) = Member(typeof(TDestination), nested.DestinationMember);
             var items = Expression.PropertyOrField(source, nested.SourceMember);
             var types = nested.Projection.Type.GetGenericArguments();
             var select = Expression.Call(typeof(Enumerable), nameof(Enumerable.Select), types, items, nested.Projection);
             Expression value = Expression.Call(typeof(Enumerable), nested.Method, [types[1]], select);
             if (nested.Nullable)
                 value = Expression.Condition(Expression.Equal(items, Expression.Constant(null)), Expression.Constant(null, value.Type), value);
-            added.Add(Expression.Bind(member, Convert(value, member)));
+            added.Add(Expression.Bind(member, Convert(value, type)));
         }
 
         var names = added.Select(b => b.Member.Name).ToHashSet();
@@ -95,14 +94,12 @@ public sealed class MapCustomizations(ShiftMapperConfigurationSurface surface)
         };
     }
 
-    private static MemberInfo Member(Type type, string name) =>
-        (MemberInfo?)type.GetProperty(name) ?? type.GetField(name) ?? throw new InvalidOperationException($"ShiftMapper: {type.Name} has no member {name}.");
+    private static (MemberInfo Member, Type Type) Member(Type type, string name) =>
+        type.GetProperty(name) is { } property ? (property, property.PropertyType)
+        : type.GetField(name) is { } field ? (field, field.FieldType)
+        : throw new InvalidOperationException($"ShiftMapper: {type.Name} has no member {name}.");
 
-    private static Expression Convert(Expression value, MemberInfo member)
-    {
-        var type = member is PropertyInfo property ? property.PropertyType : ((FieldInfo)member).FieldType;
-        return value.Type == type ? value : Expression.Convert(value, type);
-    }
+    private static Expression Convert(Expression value, Type type) => value.Type == type ? value : Expression.Convert(value, type);
 
     private sealed class ParameterReplacer(ParameterExpression from, Expression to) : ExpressionVisitor
     {
