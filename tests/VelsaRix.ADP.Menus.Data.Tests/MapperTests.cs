@@ -43,6 +43,10 @@ public class MapperTests
         Assert.Equal(("BM", 42L, 5L, 0L), (created.Code, created.BrandID, created.CreatedByUserID, created.ID));
         Assert.Same(existing, updated);
         Assert.Equal(("BM", 42L, 9L), (existing.Code, existing.BrandID, existing.ID));
+
+        var menu = new MenuDTO { BasicModelCode = "X5", BrandID = "8" };
+        Assert.Equal(8L, Mapper.Map<MenuDTO, Menu>(menu).BrandID);
+        Assert.Equal(8L, Mapper.Map(menu, new Menu { BrandID = 3 }).BrandID);
     }
 
     [Fact]

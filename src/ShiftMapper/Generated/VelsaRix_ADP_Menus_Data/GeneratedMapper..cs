@@ -48,6 +48,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
             var __source__ = source ?? throw new System.ArgumentNullException(nameof(source));
             var __destination__ = destination ?? throw new System.ArgumentNullException(nameof(destination));
             __destination__.BasicModelCode = source.BasicModelCode;
+            __destination__.BrandID = ShiftMapper.ValueConverter.ParseOrNull<long>(__source__.BrandID, "MenuDTO.BrandID -> Menu.BrandID");
             // A null VehicleModel short-circuits to a null value before parsing, so a menu without
             // a vehicle model gets a null VehicleModelID. The label string names the source and
             // target path and identifies the member in conversion errors.
@@ -65,6 +66,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
         private global::System.Linq.Expressions.Expression<global::System.Func<global::VelsaRix.ADP.Menus.Shared.DTOs.Menu.MenuDTO, global::VelsaRix.ADP.Menus.Data.Entities.Menu>> ShiftMapperProjection_VelsaRix_ADP_Menus_Shared_DTOs_Menu_MenuDTO_To_VelsaRix_ADP_Menus_Data_Entities_Menu => _ShiftMapperProjection_VelsaRix_ADP_Menus_Shared_DTOs_Menu_MenuDTO_To_VelsaRix_ADP_Menus_Data_Entities_Menu ??= Customizations.Compose<global::VelsaRix.ADP.Menus.Shared.DTOs.Menu.MenuDTO, global::VelsaRix.ADP.Menus.Data.Entities.Menu>(source => new global::VelsaRix.ADP.Menus.Data.Entities.Menu
         {
             BasicModelCode = source.BasicModelCode,
+            BrandID = global::ShiftMapper.ValueConverter.ParseOrNull<long>(source.BrandID, "MenuDTO.BrandID -> Menu.BrandID"),
             VehicleModelID = global::ShiftMapper.ValueConverter.ParseOrNull<long>(source.VehicleModel == null ? null : source.VehicleModel.Value, "MenuDTO.VehicleModel.Value -> Menu.VehicleModelID"),
             CreateDate = source.CreateDate,
             LastSaveDate = source.LastSaveDate,

@@ -173,6 +173,7 @@ internal sealed partial class GeneratedMapper : global::ShiftMapper.ShiftMapperB
         return new global::VelsaRix.ADP.Menus.Data.Entities.Menu
         {
             BasicModelCode = source.BasicModelCode,
+            BrandID = global::ShiftMapper.ValueConverter.ParseOrNull<long>(source.BrandID, "MenuDTO.BrandID -> Menu.BrandID"),
             VehicleModelID = global::ShiftMapper.ValueConverter.ParseOrNull<long>(source.VehicleModel is null ? null : source.VehicleModel.Value, "MenuDTO.VehicleModel.Value -> Menu.VehicleModelID"),
             CreateDate = source.CreateDate,
             LastSaveDate = source.LastSaveDate,
