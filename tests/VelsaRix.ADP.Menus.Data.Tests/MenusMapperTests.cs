@@ -2,6 +2,7 @@ using Microsoft.EntityFrameworkCore;
 using VelsaRix.ADP.Menus.Data.Entities;
 using VelsaRix.ADP.Menus.Shared.DTOs.LabourRate;
 using VelsaRix.ADP.Menus.Shared.DTOs.Menu;
+using VelsaRix.ADP.Menus.Shared.DTOs.MenuVariant;
 using VelsaRix.ADP.Menus.Shared.DTOs.ReplcamentItem;
 using VelsaRix.ADP.Menus.Shared.DTOs.ServiceInterval;
 using VelsaRix.ADP.Menus.Shared.DTOs.VehicleModel;
@@ -80,6 +81,33 @@ public class MenusMapperTests
         Assert.Equal((44L, 95m), (model.LabourRates.Single().CountryID, model.LabourRates.Single().LabourRate));
         Assert.Equal((3L, 1.5m), (model.LabourDetails.Single().ServiceIntervalGroupID, model.LabourDetails.Single().AllowedTime));
         Assert.Equal(6L, model.ReplacementItemVehicleModels.Single().ReplacementItemID);
+    }
+
+    [Fact]
+    public void SavingAViewBackKeepsTheChildRowsItCarriesAgain()
+    {
+        using var db = new TestDb();
+        var link = new ReplacementItemVehicleModel { ReplacementItem = new ReplacementItem { Name = "Oil" } };
+        var item = new MenuItem { ReplacementItemVehicleModel = link, StandaloneAllowedTime = 1m, Parts = [new MenuItemPart { PartNumber = "P-1" }] };
+        var model = new VehicleModel { Name = "Estate", ReplacementItemVehicleModels = [link] };
+        db.Context.Add(new Menu { VehicleModel = model, Variants = [new MenuVariant { Name = "Basic", Items = [item] }] });
+        db.Context.SaveChanges();
+        using var edit = db.New();
+        var variant = edit.MenuVariants.Include(v => v.Items).Include(v => v.LabourRates).Single();
+        var storedModel = edit.VehicleModels.Include(m => m.ReplacementItemVehicleModels).Single();
+
+        var dto = Mapper.Map<MenuVariant, MenuVariantDTO>(variant);
+        dto.Items.Single().StandaloneAllowedTime = 2m;
+        dto.LabourRates.Add(new LabourRateByCountryDTO { CountryID = 44, LabourRate = 90m });
+        Mapper.Map(dto, variant);
+        Mapper.Map(Mapper.Map<VehicleModel, VehicleModelDTO>(storedModel), storedModel);
+        edit.SaveChanges();
+
+        using var read = db.New();
+        var savedItem = read.MenuItems.Include(i => i.Parts).Single();
+        Assert.Equal((item.ID, 2m, "P-1", link.ID), (savedItem.ID, savedItem.StandaloneAllowedTime, savedItem.Parts.Single().PartNumber, savedItem.ReplacementItemVehicleModelID));
+        Assert.Equal(link.ID, read.ReplacementItemVehicleModels.Single().ID);
+        Assert.Equal(44L, read.MenuVariantLabourRates.Single().CountryID);
     }
 
     [Fact]

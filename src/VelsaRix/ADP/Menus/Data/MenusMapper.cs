@@ -57,10 +57,11 @@ public class MenusMapper : ShiftMapperBase
             .ForMember(d => d.CountryLabourRates, s => s.LabourRates.Select(r => new MenuCountryLabourRateCosmosModel { CountryID = r.CountryID, LabourRate = r.LabourRate }).ToList());
         CreateMap<MenuVariantDTO, MenuVariant>().AfterMap((dto, variant) =>
         {
-            Replace(variant.Items, dto.Items.Select(i => new MenuItem { ReplacementItemVehicleModelID = i.ReplacementItemVehicleModelID is null ? null : i.ReplacementItemVehicleModelID.ToLong(), StandaloneAllowedTime = i.StandaloneAllowedTime }));
-            Replace(variant.PeriodicAvailabilities, dto.PeriodicAvailabilities.Select(p => new MenuPeriodicAvailability { ServiceIntervalID = p.ServiceIntervalID.ToLong() }));
-            Replace(variant.LabourRates, dto.LabourRates.Select(r => new MenuVariantLabourRate { CountryID = r.CountryID, LabourRate = r.LabourRate }));
-            Replace(variant.LabourDetails, dto.LabourDetails.Select(l => new MenuLabourDetails { ServiceIntervalGroupID = l.ServiceIntervalGroupID.ToLong(), AllowedTime = l.AllowedTime, Consumable = l.Consumable }));
+            Replace(variant.Items, dto.Items.Select(i => new MenuItem { ReplacementItemVehicleModelID = i.ReplacementItemVehicleModelID is null ? null : i.ReplacementItemVehicleModelID.ToLong(), StandaloneAllowedTime = i.StandaloneAllowedTime }),
+                i => i.ReplacementItemVehicleModelID, (item, sent) => item.StandaloneAllowedTime = sent.StandaloneAllowedTime);
+            Replace(variant.PeriodicAvailabilities, dto.PeriodicAvailabilities.Select(p => new MenuPeriodicAvailability { ServiceIntervalID = p.ServiceIntervalID.ToLong() }), p => p.ServiceIntervalID);
+            Replace(variant.LabourRates, dto.LabourRates.Select(r => new MenuVariantLabourRate { CountryID = r.CountryID, LabourRate = r.LabourRate }), r => (r.CountryID, r.LabourRate));
+            Replace(variant.LabourDetails, dto.LabourDetails.Select(l => new MenuLabourDetails { ServiceIntervalGroupID = l.ServiceIntervalGroupID.ToLong(), AllowedTime = l.AllowedTime, Consumable = l.Consumable }), l => (l.ServiceIntervalGroupID, l.AllowedTime, l.Consumable));
         });
 
         CreateMap<MenuVersion, MenuVersionListDTO>()
@@ -72,7 +73,7 @@ public class MenusMapper : ShiftMapperBase
             .ForMember(d => d.ReplacementItemID, s => s.ID)
             .ForMember(d => d.ServiceIntervalGroupIDs, s => s.ReplacementItemServiceIntervalGroups.Select(g => g.ServiceIntervalGroupID).ToList());
         CreateMap<ReplacementItemDTO, ReplacementItem>().AfterMap((dto, item) =>
-            Replace(item.ReplacementItemServiceIntervalGroups, dto.ServiceIntervalGroups.Select(g => new ReplacementItemServiceIntervalGroup { ServiceIntervalGroupID = g.ServiceIntervalGroupID.ToLong() })));
+            Replace(item.ReplacementItemServiceIntervalGroups, dto.ServiceIntervalGroups.Select(g => new ReplacementItemServiceIntervalGroup { ServiceIntervalGroupID = g.ServiceIntervalGroupID.ToLong() }), g => g.ServiceIntervalGroupID));
 
         CreateMap<ServiceInterval, ServiceIntervalListDTO>()
             .ForMember(d => d.ServiceIntervalGroupName, s => s.ServiceIntervalGroup == null ? null : s.ServiceIntervalGroup.Name);
@@ -93,19 +94,31 @@ public class MenusMapper : ShiftMapperBase
             .ForMember(d => d.ReplacementItems, s => s.ReplacementItemVehicleModels.Select(r => new MenuReplacementItemDTO { ReplacementItemID = r.ReplacementItemID.ToString() }).ToList());
         CreateMap<VehicleModelDTO, VehicleModel>().AfterMap((dto, model) =>
         {
-            Replace(model.LabourRates, dto.LabourRates.Select(r => new VehicleModelLabourRate { CountryID = r.CountryID, LabourRate = r.LabourRate }));
-            Replace(model.LabourDetails, dto.LabourDetails.Select(l => new VehicleModelLabourDetails { ServiceIntervalGroupID = l.ServiceIntervalGroupID.ToLong(), AllowedTime = l.AllowedTime, Consumable = l.Consumable }));
-            Replace(model.ReplacementItemVehicleModels, dto.ReplacementItems.Select(r => new ReplacementItemVehicleModel { ReplacementItemID = r.ReplacementItemID.ToLong() }));
+            Replace(model.LabourRates, dto.LabourRates.Select(r => new VehicleModelLabourRate { CountryID = r.CountryID, LabourRate = r.LabourRate }), r => (r.CountryID, r.LabourRate));
+            Replace(model.LabourDetails, dto.LabourDetails.Select(l => new VehicleModelLabourDetails { ServiceIntervalGroupID = l.ServiceIntervalGroupID.ToLong(), AllowedTime = l.AllowedTime, Consumable = l.Consumable }), l => (l.ServiceIntervalGroupID, l.AllowedTime, l.Consumable));
+            Replace(model.ReplacementItemVehicleModels, dto.ReplacementItems.Select(r => new ReplacementItemVehicleModel { ReplacementItemID = r.ReplacementItemID.ToLong() }), r => r.ReplacementItemID);
         });
     }
 
     /// <summary>
     /// The entity's child rows become those the DTO carries; rows it no longer carries are dropped.
+    /// A row it carries again, by key, stays with what hangs off it and takes the DTO's values.
     /// </summary>
-    private static void Replace<T>(ICollection<T> rows, IEnumerable<T> fromDto)
+    private static void Replace<T>(ICollection<T> rows, IEnumerable<T> fromDto, Func<T, object?> key, Action<T, T>? update = null) where T : class
     {
-        rows.Clear();
-        foreach (var row in fromDto.ToList())
+        var sent = fromDto.ToList();
+        foreach (var row in rows.ToList())
+        {
+            var same = sent.FirstOrDefault(s => Equals(key(s), key(row)));
+            if (same is null)
+                rows.Remove(row);
+            else
+            {
+                update?.Invoke(row, same);
+                sent.Remove(same);
+            }
+        }
+        foreach (var row in sent)
             rows.Add(row);
     }
 }
