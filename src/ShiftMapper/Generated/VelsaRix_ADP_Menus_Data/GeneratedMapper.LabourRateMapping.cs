@@ -16,9 +16,9 @@ internal sealed partial class GeneratedMapper : ShiftMapper.ShiftMapperBase, IMa
         var destination = new VelsaRix.ADP.Menus.Shared.DTOs.LabourRateMapping.LabourRateMappingDTO();
         // The ID is read through ShiftEntityBase and written as an invariant-culture string, so
         // the text form does not change with the thread culture.
-        destination.ID = ValueConverter.ToInvariantString<long>(((VelsaRix.ShiftEntity.Core.ShiftEntityBase)(source)).ID);
-        destination.LabourRate = (decimal?)(source.LabourRate);
-        destination.Code = ((string)(source.Code));
+        destination.ID = ValueConverter.ToInvariantString<long>(source.ID);
+        destination.LabourRate = source.LabourRate;
+        destination.Code = source.Code;
         // BrandID is read once into a local so the HasValue test and the conversion below see the
         // same value.
         global::System.Nullable<long> brandID = source.BrandID;
@@ -45,9 +45,9 @@ internal sealed partial class GeneratedMapper : ShiftMapper.ShiftMapperBase, IMa
     {
         if (source is null) throw new System.ArgumentNullException(nameof(source));
         var destination = new VelsaRix.ADP.Menus.Shared.DTOs.LabourRateMapping.LabourRateMappingListDTO();
-        destination.ID = ValueConverter.ToInvariantString<long>(((VelsaRix.ShiftEntity.Core.ShiftEntityBase)(source)).ID);
-        destination.LabourRate = (decimal?)(source.LabourRate);
-        destination.Code = ((string)(source.Code));
+        destination.ID = ValueConverter.ToInvariantString<long>(source.ID);
+        destination.LabourRate = source.LabourRate;
+        destination.Code = source.Code;
         // Unlike the detail view, the list view keeps the brand as a flat string ID rather than a
         // select object.
         destination.BrandID = ValueConverter.ToInvariantString<long>(source.BrandID);
@@ -64,12 +64,10 @@ internal sealed partial class GeneratedMapper : ShiftMapper.ShiftMapperBase, IMa
         var destination = new VelsaRix.ADP.Models.Service.Cosmos.LabourRateMappingCosmosModel();
         // The key goes into a lowercase id field as an invariant string, so 1234 becomes "1234"
         // with no group separators whatever the culture.
-        destination.id = ValueConverter.ToInvariantString<long>(((VelsaRix.ShiftEntity.Core.ShiftEntityBase)(source)).ID);
+        destination.id = ValueConverter.ToInvariantString<long>(source.ID);
         destination.BrandID = source.BrandID;
-        // The cast to a non-nullable decimal throws if LabourRate is null, so this record needs a
-        // rate before it goes to this store. The detail and list views keep it nullable.
-        destination.LabourRate = ((decimal)(source.LabourRate));
-        destination.Code = ((string)(source.Code));
+        destination.LabourRate = source.LabourRate;
+        destination.Code = source.Code;
         destination.IsDeleted = source.IsDeleted;
         return destination;
     }
@@ -83,11 +81,10 @@ internal sealed partial class GeneratedMapper : ShiftMapper.ShiftMapperBase, IMa
         var destination = new VelsaRix.ADP.Models.Service.DuckDB.LabourRateMappingDuckDBModel();
         // This store keeps the numeric key as Int64, and it is the only store record that also
         // carries LastSaveDate.
-        destination.ID = ((global::System.Int64)(((VelsaRix.ShiftEntity.Core.ShiftEntityBase)(source)).ID));
+        destination.ID = source.ID;
         destination.BrandID = source.BrandID;
-        // Same non-nullable cast as the other store record: a null LabourRate throws here.
-        destination.LabourRate = ((decimal)(source.LabourRate));
-        destination.Code = ((string)(source.Code));
+        destination.LabourRate = source.LabourRate;
+        destination.Code = source.Code;
         destination.IsDeleted = source.IsDeleted;
         destination.LastSaveDate = source.LastSaveDate;
         return destination;
@@ -314,9 +311,9 @@ internal sealed partial class GeneratedMapper : ShiftMapper.ShiftMapperBase, IMa
     {
         if (source is null) throw new System.ArgumentNullException(nameof(source));
         if (destination is null) throw new System.ArgumentNullException(nameof(destination));
-        destination.ID = ValueConverter.ToInvariantString<long>(((VelsaRix.ShiftEntity.Core.ShiftEntityBase)(source)).ID);
-        destination.LabourRate = (decimal?)(source.LabourRate);
-        destination.Code = ((string)(source.Code));
+        destination.ID = ValueConverter.ToInvariantString<long>(source.ID);
+        destination.LabourRate = source.LabourRate;
+        destination.Code = source.Code;
         // Same rule as the new-object map: Brand is replaced with a new select object, or set to
         // null when BrandID is empty, so any earlier Brand on the destination is dropped.
         destination.Brand = (source.BrandID.HasValue ? new VelsaRix.ShiftEntity.Model.Dtos.ShiftEntitySelectDTO()

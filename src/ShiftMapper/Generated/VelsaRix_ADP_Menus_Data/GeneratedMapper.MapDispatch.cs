@@ -84,7 +84,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
 
         TDestination global::ShiftMapper.IMapper.Map<TSource, TDestination>(TSource source)
         {
-            if ((object)source == null) throw new global::System.ArgumentNullException(nameof(source));
+            if (source == null) throw new global::System.ArgumentNullException(nameof(source));
             if (typeof(TSource) == typeof(global::VelsaRix.ADP.Menus.Data.DataServices.MenuPartUnitPrice)) return this.Map<TDestination>((global::VelsaRix.ADP.Menus.Data.DataServices.MenuPartUnitPrice)(object)source);
             if (typeof(TSource) == typeof(global::VelsaRix.ADP.Menus.Data.Entities.BrandMapping)) return this.Map<TDestination>((global::VelsaRix.ADP.Menus.Data.Entities.BrandMapping)(object)source);
             if (typeof(TSource) == typeof(global::VelsaRix.ADP.Menus.Data.Entities.LabourRateMapping)) return this.Map<TDestination>((global::VelsaRix.ADP.Menus.Data.Entities.LabourRateMapping)(object)source);
@@ -117,7 +117,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
             if (typeof(TSource) == typeof(global::VelsaRix.ADP.Menus.Shared.DTOs.StandaloneReplacementItemGroup.StandaloneReplacementItemGroupDTO)) return this.Map<TDestination>((global::VelsaRix.ADP.Menus.Shared.DTOs.StandaloneReplacementItemGroup.StandaloneReplacementItemGroupDTO)(object)source);
             if (typeof(TSource) == typeof(global::VelsaRix.ADP.Menus.Shared.DTOs.VehicleModel.VehicleModelDTO)) return this.Map<TDestination>((global::VelsaRix.ADP.Menus.Shared.DTOs.VehicleModel.VehicleModelDTO)(object)source);
             if (typeof(TSource) == typeof(global::VelsaRix.ShiftEntity.Core.Tagging.Tag)) return this.Map<TDestination>((global::VelsaRix.ShiftEntity.Core.Tagging.Tag)(object)source);
-            return ((global::ShiftMapper.IMapper)this).Map<TDestination>((object)source);
+            return ((global::ShiftMapper.IMapper)this).Map<TDestination>(source);
         }
 
     }

@@ -136,12 +136,11 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
             if ((object?)source == null)
                 throw new ArgumentNullException(nameof(source));
 
-            // The ID is read through ShiftEntityBase, so the base member is used even if Menu
-            // declares its own ID. VehicleModel is null only when VehicleModelID is null. If the
-            // navigation is not loaded, the entry still carries the ID, and its Text is null.
+            // VehicleModel is null only when VehicleModelID is null. If the navigation is not
+            // loaded, the entry still carries the ID, and its Text is null.
             var result = new MenuDTO
             {
-                ID = ValueConverter.ToInvariantString<long>(((ShiftEntityBase)source).ID),
+                ID = ValueConverter.ToInvariantString<long>(source.ID),
                 BasicModelCode = source.BasicModelCode,
                 BrandID = ValueConverter.ToInvariantString<long>(source.BrandID),
                 VehicleModel = source.VehicleModelID == null ? null : new ShiftEntitySelectDTO
@@ -168,7 +167,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
             // cached in its field.
             var result = new MenuListDTO
             {
-                ID = ValueConverter.ToInvariantString<long>(((ShiftEntityBase)source).ID),
+                ID = ValueConverter.ToInvariantString<long>(source.ID),
                 BasicModelCode = source.BasicModelCode,
                 BrandID = ValueConverter.ToInvariantString<long>(source.BrandID),
                 IsDeleted = source.IsDeleted,
@@ -186,7 +185,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
             // DuckDB model. The brand, the user IDs and the navigations are left out.
             return new MenuDuckDBModel
             {
-                ID = ((ShiftEntityBase)source).ID,
+                ID = source.ID,
                 BasicModelCode = source.BasicModelCode,
                 VehicleModelID = source.VehicleModelID,
                 IsDeleted = source.IsDeleted,

@@ -176,9 +176,7 @@ internal sealed partial class GeneratedMapper : global::ShiftMapper.ShiftMapperB
             throw new global::System.ArgumentNullException(nameof(destination));
         }
 
-        // The cast reads the ID declared on ShiftEntityBase. Any same-named member the entity type
-        // declares with new is bypassed.
-        destination.ID = ((global::VelsaRix.ShiftEntity.Core.ShiftEntityBase)source).ID;
+        destination.ID = source.ID;
         destination.MenuItemID = source.MenuItemID;
         destination.SortOrder = source.SortOrder;
         destination.PartNumber = source.PartNumber;
@@ -248,9 +246,8 @@ internal sealed partial class GeneratedMapper : global::ShiftMapper.ShiftMapperB
             throw new global::System.ArgumentNullException(nameof(source));
         }
 
-        // The cast picks the base-class ID, matching the part map above. MenuItemPartID keeps the
-        // row linked to its part once flattened.
-        return new global::VelsaRix.ADP.Models.Service.DuckDB.MenuItemPartCountryPriceDuckDBModel() { ID = ((global::VelsaRix.ShiftEntity.Core.ShiftEntityBase)source).ID, MenuItemPartID = source.MenuItemPartID, CountryID = source.CountryID, PartPrice = source.PartPrice, PartFinalPrice = source.PartFinalPrice, IsDeleted = source.IsDeleted, LastSaveDate = source.LastSaveDate };
+        // MenuItemPartID keeps the row linked to its part once flattened.
+        return new global::VelsaRix.ADP.Models.Service.DuckDB.MenuItemPartCountryPriceDuckDBModel() { ID = source.ID, MenuItemPartID = source.MenuItemPartID, CountryID = source.CountryID, PartPrice = source.PartPrice, PartFinalPrice = source.PartFinalPrice, IsDeleted = source.IsDeleted, LastSaveDate = source.LastSaveDate };
     }
 
 
@@ -447,7 +444,7 @@ internal sealed partial class GeneratedMapper : global::ShiftMapper.ShiftMapperB
 
         // Reads ID through ShiftEntityBase, matching the new-object DuckDB map above, so both
         // paths give the same ID.
-        destination.ID = ((global::VelsaRix.ShiftEntity.Core.ShiftEntityBase)source).ID;
+        destination.ID = source.ID;
         destination.MenuItemPartID = source.MenuItemPartID;
         destination.CountryID = source.CountryID;
         destination.PartPrice = source.PartPrice;

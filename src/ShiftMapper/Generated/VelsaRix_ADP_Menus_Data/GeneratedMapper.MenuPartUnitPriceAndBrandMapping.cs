@@ -10,12 +10,12 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data {
 
     internal sealed partial class GeneratedMapper : global::ShiftMapper.ShiftMapperBase, global::ShiftMapper.IMapper {
         /// <summary>
-        /// Every field is copied one to one. The casts only restate the declared types, so no value
-        /// is converted, and the unit name may stay null.
+        /// Every field is copied one to one, so no value is converted, and the unit name may stay
+        /// null.
         /// </summary>
         public global::VelsaRix.ADP.Menus.Shared.DTOs.Menu.StockUnitPriceDTO MapToStockUnitPriceDTO(global::VelsaRix.ADP.Menus.Data.DataServices.MenuPartUnitPrice source) {
             if (source == null) { throw new global::System.ArgumentNullException(paramName: "source"); }
-            return new global::VelsaRix.ADP.Menus.Shared.DTOs.Menu.StockUnitPriceDTO { UnitName = ((global::System.String?)source.UnitName), Price = ((global::System.Decimal)source.Price), IsDefault = ((global::System.Boolean)source.IsDefault) };
+            return new global::VelsaRix.ADP.Menus.Shared.DTOs.Menu.StockUnitPriceDTO { UnitName = source.UnitName, Price = source.Price, IsDefault = source.IsDefault };
         }
 
         /// <summary>
@@ -77,9 +77,9 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data {
         public global::VelsaRix.ADP.Menus.Shared.DTOs.Menu.StockUnitPriceDTO Map(global::VelsaRix.ADP.Menus.Data.DataServices.MenuPartUnitPrice source, global::VelsaRix.ADP.Menus.Shared.DTOs.Menu.StockUnitPriceDTO destination) {
             if (source == null) { throw new global::System.ArgumentNullException(paramName: "source"); }
             if (destination == null) { throw new global::System.ArgumentNullException(paramName: "destination"); }
-            destination.UnitName = ((global::System.String?)source.UnitName);
-            destination.Price = ((global::System.Decimal)source.Price);
-            destination.IsDefault = ((global::System.Boolean)source.IsDefault);
+            destination.UnitName = source.UnitName;
+            destination.Price = source.Price;
+            destination.IsDefault = source.IsDefault;
             return destination;
         }
 
@@ -162,7 +162,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data {
         /// </summary>
         public global::VelsaRix.ADP.Menus.Data.Entities.BrandMapping MapToBrandMapping(global::VelsaRix.ADP.Menus.Data.Entities.BrandMapping source) {
             if (source == null) { throw new global::System.ArgumentNullException(paramName: "source"); }
-            return new global::VelsaRix.ADP.Menus.Data.Entities.BrandMapping { Code = ((global::System.String?)source.Code), BrandAbbreviation = ((global::System.String?)source.BrandAbbreviation), BrandID = ((global::System.Int64?)source.BrandID), LastReplicationStamp = ((global::System.Byte[]?)source.LastReplicationStamp), LastReplicationDate = ((global::System.DateTime?)source.LastReplicationDate), CreateDate = ((global::System.DateTimeOffset)source.CreateDate), LastSaveDate = ((global::System.DateTimeOffset)source.LastSaveDate), CreatedByUserID = (source.CreatedByUserID), LastSavedByUserID = (source.LastSavedByUserID), IsDeleted = ((global::System.Boolean)source.IsDeleted) };
+            return new global::VelsaRix.ADP.Menus.Data.Entities.BrandMapping { Code = source.Code, BrandAbbreviation = source.BrandAbbreviation, BrandID = source.BrandID, LastReplicationStamp = source.LastReplicationStamp, LastReplicationDate = source.LastReplicationDate, CreateDate = source.CreateDate, LastSaveDate = source.LastSaveDate, CreatedByUserID = (source.CreatedByUserID), LastSavedByUserID = (source.LastSavedByUserID), IsDeleted = source.IsDeleted };
         }
 
         public global::VelsaRix.ADP.Menus.Shared.DTOs.BrandMapping.BrandMappingDTO MapToBrandMappingDTO(global::VelsaRix.ADP.Menus.Data.Entities.BrandMapping source) {
@@ -170,7 +170,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data {
             // BrandID becomes a nested select object only when present, so a null BrandID leaves
             // Brand null and never an object with an empty Value. The null-forgiving cast after
             // the null test is what lets the non-nullable string conversion run.
-            return new global::VelsaRix.ADP.Menus.Shared.DTOs.BrandMapping.BrandMappingDTO { ID = global::ShiftMapper.ValueConverter.ToInvariantString<global::System.Int64>(((global::System.Int64)source.ID)), Code = ((global::System.String?)source.Code), BrandAbbreviation = ((global::System.String?)source.BrandAbbreviation), Brand = source.BrandID is null ? null : new global::VelsaRix.ShiftEntity.Model.Dtos.ShiftEntitySelectDTO { Value = ((global::System.String?)global::ShiftMapper.ValueConverter.ToInvariantString<global::System.Int64>(((global::System.Int64)source.BrandID!))) }, CreateDate = ((global::System.DateTimeOffset)source.CreateDate), LastSaveDate = ((global::System.DateTimeOffset)source.LastSaveDate), CreatedByUserID = ((global::System.String?)global::ShiftMapper.ValueConverter.ToInvariantString<global::System.Int64>((source.CreatedByUserID))), LastSavedByUserID = ((global::System.String?)global::ShiftMapper.ValueConverter.ToInvariantString<global::System.Int64>((source.LastSavedByUserID))), IsDeleted = ((global::System.Boolean)source.IsDeleted) };
+            return new global::VelsaRix.ADP.Menus.Shared.DTOs.BrandMapping.BrandMappingDTO { ID = global::ShiftMapper.ValueConverter.ToInvariantString<global::System.Int64>(source.ID), Code = source.Code, BrandAbbreviation = source.BrandAbbreviation, Brand = source.BrandID is null ? null : new global::VelsaRix.ShiftEntity.Model.Dtos.ShiftEntitySelectDTO { Value = global::ShiftMapper.ValueConverter.ToInvariantString<global::System.Int64>(((global::System.Int64)source.BrandID!)) }, CreateDate = source.CreateDate, LastSaveDate = source.LastSaveDate, CreatedByUserID = global::ShiftMapper.ValueConverter.ToInvariantString<global::System.Int64>((source.CreatedByUserID)), LastSavedByUserID = global::ShiftMapper.ValueConverter.ToInvariantString<global::System.Int64>((source.LastSavedByUserID)), IsDeleted = source.IsDeleted };
         }
 
         public global::VelsaRix.ADP.Menus.Shared.DTOs.BrandMapping.BrandMappingListDTO MapToBrandMappingListDTO(global::VelsaRix.ADP.Menus.Data.Entities.BrandMapping source) {
@@ -178,7 +178,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data {
             // Unlike the detail view, the list view keeps BrandID as a flat string and passes the
             // nullable value straight to ToInvariantString, so any handling of a missing brand
             // comes from that converter and not from a check here.
-            return new global::VelsaRix.ADP.Menus.Shared.DTOs.BrandMapping.BrandMappingListDTO { ID = global::ShiftMapper.ValueConverter.ToInvariantString<global::System.Int64>(((global::System.Int64)source.ID)), Code = ((global::System.String?)source.Code), BrandAbbreviation = ((global::System.String?)source.BrandAbbreviation), BrandID = ((global::System.String?)global::ShiftMapper.ValueConverter.ToInvariantString<global::System.Int64>(source.BrandID)), IsDeleted = ((global::System.Boolean)source.IsDeleted) };
+            return new global::VelsaRix.ADP.Menus.Shared.DTOs.BrandMapping.BrandMappingListDTO { ID = global::ShiftMapper.ValueConverter.ToInvariantString<global::System.Int64>(source.ID), Code = source.Code, BrandAbbreviation = source.BrandAbbreviation, BrandID = global::ShiftMapper.ValueConverter.ToInvariantString<global::System.Int64>(source.BrandID), IsDeleted = source.IsDeleted };
         }
 
         public global::VelsaRix.ADP.Models.Service.Cosmos.BrandMappingCosmosModel MapToBrandMappingCosmosModel(global::VelsaRix.ADP.Menus.Data.Entities.BrandMapping source) {
@@ -186,14 +186,14 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data {
             // The lower-case id is the document key in the store, taken from the database ID
             // written in invariant culture so the key reads the same on every server culture.
             // Audit fields and replication data are left out of this model.
-            return new global::VelsaRix.ADP.Models.Service.Cosmos.BrandMappingCosmosModel { id = global::ShiftMapper.ValueConverter.ToInvariantString<global::System.Int64>(((global::System.Int64)source.ID)), BrandID = ((global::System.Int64?)source.BrandID), Code = ((global::System.String?)source.Code), BrandAbbreviation = ((global::System.String?)source.BrandAbbreviation), IsDeleted = ((global::System.Boolean)source.IsDeleted) };
+            return new global::VelsaRix.ADP.Models.Service.Cosmos.BrandMappingCosmosModel { id = global::ShiftMapper.ValueConverter.ToInvariantString<global::System.Int64>(source.ID), BrandID = source.BrandID, Code = source.Code, BrandAbbreviation = source.BrandAbbreviation, IsDeleted = source.IsDeleted };
         }
 
         public global::VelsaRix.ADP.Models.Service.DuckDB.BrandMappingDuckDBModel MapToBrandMappingDuckDBModel(global::VelsaRix.ADP.Menus.Data.Entities.BrandMapping source) {
             if (source == null) { throw new global::System.ArgumentNullException(paramName: "source"); }
             // The analytics model keeps ID as a number instead of a string and, alone among the
             // store models, carries LastSaveDate.
-            return new global::VelsaRix.ADP.Models.Service.DuckDB.BrandMappingDuckDBModel { ID = ((global::System.Int64)source.ID), BrandID = ((global::System.Int64?)source.BrandID), Code = ((global::System.String?)source.Code), BrandAbbreviation = ((global::System.String?)source.BrandAbbreviation), IsDeleted = ((global::System.Boolean)source.IsDeleted), LastSaveDate = ((global::System.DateTimeOffset)source.LastSaveDate) };
+            return new global::VelsaRix.ADP.Models.Service.DuckDB.BrandMappingDuckDBModel { ID = source.ID, BrandID = source.BrandID, Code = source.Code, BrandAbbreviation = source.BrandAbbreviation, IsDeleted = source.IsDeleted, LastSaveDate = source.LastSaveDate };
         }
 
         /// <summary>

@@ -28,17 +28,15 @@ internal sealed partial class GeneratedMapper : global::ShiftMapper.ShiftMapperB
         __shiftMapperResult.MenuPostfix = source.MenuPostfix;
         __shiftMapperResult.StandaloneMenuPrefix = source.StandaloneMenuPrefix;
         __shiftMapperResult.StandaloneMenuPostfix = source.StandaloneMenuPostfix;
-        // The cast to a nullable decimal keeps a missing labour rate as null instead of turning it
-        // into zero.
-        __shiftMapperResult.LabourRate = (decimal?)source.LabourRate;
+        __shiftMapperResult.LabourRate = source.LabourRate;
         __shiftMapperResult.DiscountPercentage = source.DiscountPercentage;
-        __shiftMapperResult.IsFree = (bool)source.IsFree;
-        __shiftMapperResult.HasStandaloneItems = (bool)source.HasStandaloneItems;
+        __shiftMapperResult.IsFree = source.IsFree;
+        __shiftMapperResult.HasStandaloneItems = source.HasStandaloneItems;
         __shiftMapperResult.CreateDate = source.CreateDate;
         __shiftMapperResult.LastSaveDate = source.LastSaveDate;
         __shiftMapperResult.CreatedByUserID = global::ShiftMapper.ValueConverter.ToInvariantString(source.CreatedByUserID);
         __shiftMapperResult.LastSavedByUserID = global::ShiftMapper.ValueConverter.ToInvariantString(source.LastSavedByUserID);
-        __shiftMapperResult.IsDeleted = (bool)source.IsDeleted;
+        __shiftMapperResult.IsDeleted = source.IsDeleted;
         // Value rules are resolved from Customizations by destination member name on the first
         // call and cached in a field, so later maps reuse the same delegate. Renaming the member
         // without renaming the rule key breaks the lookup.
@@ -72,8 +70,8 @@ internal sealed partial class GeneratedMapper : global::ShiftMapper.ShiftMapperB
         __shiftMapperResult.StandaloneMenuPrefix = source.StandaloneMenuPrefix;
         __shiftMapperResult.StandaloneMenuPostfix = source.StandaloneMenuPostfix;
         __shiftMapperResult.LabourRate = source.LabourRate;
-        __shiftMapperResult.HasStandaloneItems = (bool)source.HasStandaloneItems;
-        __shiftMapperResult.IsDeleted = (bool)source.IsDeleted;
+        __shiftMapperResult.HasStandaloneItems = source.HasStandaloneItems;
+        __shiftMapperResult.IsDeleted = source.IsDeleted;
         return __shiftMapperResult;
     }
 
@@ -97,9 +95,9 @@ internal sealed partial class GeneratedMapper : global::ShiftMapper.ShiftMapperB
 , StandaloneMenuPostfix = source.StandaloneMenuPostfix
 , LabourRate = source.LabourRate
 , DiscountPercentage = source.DiscountPercentage
-, IsFree = (bool)source.IsFree
-, HasStandaloneItems = (bool)source.HasStandaloneItems
-, IsDeleted = (bool)source.IsDeleted
+, IsFree = source.IsFree
+, HasStandaloneItems = source.HasStandaloneItems
+, IsDeleted = source.IsDeleted
 , VariantID = (_ShiftMapperValue_VelsaRix_ADP_Menus_Data_Entities_MenuVariant_To_VelsaRix_ADP_Models_Service_Cosmos_MenuVariantCosmosModel_VariantID ??= Customizations.Value<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant, global::VelsaRix.ADP.Models.Service.Cosmos.MenuVariantCosmosModel, global::System.Int64>("VariantID"))(source)
 , VariantName = (_ShiftMapperValue_VelsaRix_ADP_Menus_Data_Entities_MenuVariant_To_VelsaRix_ADP_Models_Service_Cosmos_MenuVariantCosmosModel_VariantName ??= Customizations.Value<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant, global::VelsaRix.ADP.Models.Service.Cosmos.MenuVariantCosmosModel, global::System.String>("VariantName"))(source)
 , BasicModelCode = (_ShiftMapperValue_VelsaRix_ADP_Menus_Data_Entities_MenuVariant_To_VelsaRix_ADP_Models_Service_Cosmos_MenuVariantCosmosModel_BasicModelCode ??= Customizations.Value<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariant, global::VelsaRix.ADP.Models.Service.Cosmos.MenuVariantCosmosModel, global::System.String>("BasicModelCode"))(source)

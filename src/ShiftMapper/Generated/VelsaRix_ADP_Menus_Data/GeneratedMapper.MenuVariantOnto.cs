@@ -255,10 +255,10 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
             destination.Items = (_ShiftMapperValue_VelsaRix_ADP_Menus_Data_Entities_MenuVariant_To_VelsaRix_ADP_Menus_Shared_DTOs_MenuVariant_MenuVariantDTO_Items ?? (_ShiftMapperValue_VelsaRix_ADP_Menus_Data_Entities_MenuVariant_To_VelsaRix_ADP_Menus_Shared_DTOs_MenuVariant_MenuVariantDTO_Items = base.Customizations.Value<VelsaRix.ADP.Menus.Data.Entities.MenuVariant, VelsaRix.ADP.Menus.Shared.DTOs.MenuVariant.MenuVariantDTO, System.Collections.Generic.List<VelsaRix.ADP.Menus.Shared.DTOs.Menu.MenuItemDTO>>("Items")))(source);
             // Each labour-rate row is converted through MapToLabourRateByCountryDTO. The result is
             // a new list, not the entity's collection.
-            destination.LabourRates = ValueConverter.ToListOrEmpty<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariantLabourRate, global::VelsaRix.ADP.Menus.Shared.DTOs.LabourRate.LabourRateByCountryDTO>(source.LabourRates, (global::System.Func<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariantLabourRate, global::VelsaRix.ADP.Menus.Shared.DTOs.LabourRate.LabourRateByCountryDTO>)((item) => MapToLabourRateByCountryDTO(item)));
+            destination.LabourRates = ValueConverter.ToListOrEmpty<global::VelsaRix.ADP.Menus.Data.Entities.MenuVariantLabourRate, global::VelsaRix.ADP.Menus.Shared.DTOs.LabourRate.LabourRateByCountryDTO>(source.LabourRates, (item) => MapToLabourRateByCountryDTO(item));
             // Labour details are converted the same way, one element at a time through
             // MapToLabourDetailsDTO.
-            destination.LabourDetails = ValueConverter.ToListOrEmpty<global::VelsaRix.ADP.Menus.Data.Entities.MenuLabourDetails, global::VelsaRix.ADP.Menus.Shared.DTOs.LabourDetails.LabourDetailsDTO>(source.LabourDetails, (global::System.Func<global::VelsaRix.ADP.Menus.Data.Entities.MenuLabourDetails, global::VelsaRix.ADP.Menus.Shared.DTOs.LabourDetails.LabourDetailsDTO>)((item) => MapToLabourDetailsDTO(item)));
+            destination.LabourDetails = ValueConverter.ToListOrEmpty<global::VelsaRix.ADP.Menus.Data.Entities.MenuLabourDetails, global::VelsaRix.ADP.Menus.Shared.DTOs.LabourDetails.LabourDetailsDTO>(source.LabourDetails, (item) => MapToLabourDetailsDTO(item));
             return destination;
         }
 

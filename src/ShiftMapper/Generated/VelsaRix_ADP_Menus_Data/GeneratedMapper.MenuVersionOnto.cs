@@ -145,7 +145,7 @@ internal sealed partial class GeneratedMapper : ShiftMapperBase, global::ShiftMa
         // than a delegate so a query provider such as Entity Framework Core can translate it
         // instead of running it in memory. ID is not assigned in it, so projected entities keep
         // the default key.
-        get => _ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_MenuVersion_To_VelsaRix_ADP_Menus_Data_Entities_MenuVersion ??= Customizations.Compose<global::VelsaRix.ADP.Menus.Data.Entities.MenuVersion, global::VelsaRix.ADP.Menus.Data.Entities.MenuVersion>((Expression<Func<global::VelsaRix.ADP.Menus.Data.Entities.MenuVersion, global::VelsaRix.ADP.Menus.Data.Entities.MenuVersion>>)((source) => new global::VelsaRix.ADP.Menus.Data.Entities.MenuVersion{
+        get => _ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_MenuVersion_To_VelsaRix_ADP_Menus_Data_Entities_MenuVersion ??= Customizations.Compose<global::VelsaRix.ADP.Menus.Data.Entities.MenuVersion, global::VelsaRix.ADP.Menus.Data.Entities.MenuVersion>((source) => new global::VelsaRix.ADP.Menus.Data.Entities.MenuVersion{
             Version = source.Version,
             VersionDateTime = source.VersionDateTime,
             CreateDate = source.CreateDate,
@@ -153,7 +153,7 @@ internal sealed partial class GeneratedMapper : ShiftMapperBase, global::ShiftMa
             CreatedByUserID = source.CreatedByUserID,
             LastSavedByUserID = source.LastSavedByUserID,
             IsDeleted = source.IsDeleted
-        }), System.Array.Empty<MapCustomizations.NestedBinding>());
+        }, System.Array.Empty<MapCustomizations.NestedBinding>());
     }
 }
 }

@@ -68,28 +68,24 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
 
             // Every mapped member is overwritten, nulls included, so this is a full replace of
             // these fields, not a partial patch.
-            destination.Name = (global::System.String?)source.Name;
+            destination.Name = source.Name;
             destination.FriendlyName = source.FriendlyName;
             destination.Type = source.Type;
-            // The explicit casts to Boolean here and on IsDeleted throw InvalidOperationException
-            // if the source holds a null Nullable<bool>.
-            destination.AllowMultiplePartNumbers = (global::System.Boolean)source.AllowMultiplePartNumbers;
-            // A nullable source value stays nullable; the cast only narrows the type to Single?,
-            // so a wider source number may lose precision.
-            destination.DefaultPartPriceMarginPercentage = (global::System.Single?)source.DefaultPartPriceMarginPercentage;
+            destination.AllowMultiplePartNumbers = source.AllowMultiplePartNumbers;
+            destination.DefaultPartPriceMarginPercentage = source.DefaultPartPriceMarginPercentage;
             destination.StandaloneOperationCode = source.StandaloneOperationCode;
             destination.StandaloneLabourCode = source.StandaloneLabourCode;
             // A null StandaloneReplacementItemGroup gives null to the parser instead of throwing
             // on .Value. The text in Value must parse as an Int64; the last argument names the
             // member path so a parse failure can say which field held the bad text.
             destination.StandaloneReplacementItemGroupID = global::ShiftMapper.ValueConverter.ParseOrNull<global::System.Int64>(source.StandaloneReplacementItemGroup is null ? null : source.StandaloneReplacementItemGroup.Value, "ReplacementItemDTO.StandaloneReplacementItemGroup.Value -> ReplacementItem.StandaloneReplacementItemGroupID");
-            destination.CreateDate = (global::System.DateTimeOffset)source.CreateDate;
-            destination.LastSaveDate = (global::System.DateTimeOffset)source.LastSaveDate;
+            destination.CreateDate = source.CreateDate;
+            destination.LastSaveDate = source.LastSaveDate;
             // Audit user ids arrive as text and are parsed to Int64; null stays null. The quoted
             // path labels the field in any parse error.
             destination.CreatedByUserID = global::ShiftMapper.ValueConverter.ParseOrNull<global::System.Int64>(source.CreatedByUserID, "ReplacementItemDTO.CreatedByUserID -> ReplacementItem.CreatedByUserID");
             destination.LastSavedByUserID = global::ShiftMapper.ValueConverter.ParseOrNull<global::System.Int64>(source.LastSavedByUserID, "ReplacementItemDTO.LastSavedByUserID -> ReplacementItem.LastSavedByUserID");
-            destination.IsDeleted = (global::System.Boolean)source.IsDeleted;
+            destination.IsDeleted = source.IsDeleted;
 
             // The hook runs last, after every property has been written, so it sees the fully
             // mapped destination and its changes win. Anything it sets is overwritten by nothing
@@ -132,16 +128,16 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
             if (source is null) throw new global::System.ArgumentNullException(nameof(source));
             return new global::VelsaRix.ADP.Menus.Data.Entities.ServiceInterval
             {
-                Code = (global::System.String?)source.Code,
-                FullName = (global::System.String?)source.FullName,
+                Code = source.Code,
+                FullName = source.FullName,
                 ValueInMeter = source.ValueInMeter ?? default,
-                Description = (global::System.String?)source.Description,
+                Description = source.Description,
                 ServiceIntervalGroupID = this.Customizations.ConversionWithMapping<global::System.String, global::System.Int64>(typeof(global::VelsaRix.ShiftEntity.Core.Mapping.ShiftEntityConversions)).Invoke(source.ServiceIntervalGroup is null ? null : source.ServiceIntervalGroup.Value, "ServiceIntervalDTO.ServiceIntervalGroup.Value -> ServiceInterval.ServiceIntervalGroupID"),
-                CreateDate = (global::System.DateTimeOffset)source.CreateDate,
-                LastSaveDate = (global::System.DateTimeOffset)source.LastSaveDate,
+                CreateDate = source.CreateDate,
+                LastSaveDate = source.LastSaveDate,
                 CreatedByUserID = global::ShiftMapper.ValueConverter.ParseOrNull<global::System.Int64>(source.CreatedByUserID, "ServiceIntervalDTO.CreatedByUserID -> ServiceInterval.CreatedByUserID"),
                 LastSavedByUserID = global::ShiftMapper.ValueConverter.ParseOrNull<global::System.Int64>(source.LastSavedByUserID, "ServiceIntervalDTO.LastSavedByUserID -> ServiceInterval.LastSavedByUserID"),
-                IsDeleted = (global::System.Boolean)source.IsDeleted
+                IsDeleted = source.IsDeleted
             };
         }
 
@@ -203,20 +199,20 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
             if (source is null) throw new global::System.ArgumentNullException(nameof(source));
             if (destination is null) throw new global::System.ArgumentNullException(nameof(destination));
 
-            destination.Code = (global::System.String?)source.Code;
-            destination.FullName = (global::System.String?)source.FullName;
+            destination.Code = source.Code;
+            destination.FullName = source.FullName;
             // Same rule as on create: a null ValueInMeter overwrites the stored value with the
             // default, so an update that omits it resets the interval to zero.
             destination.ValueInMeter = source.ValueInMeter ?? default;
-            destination.Description = (global::System.String?)source.Description;
+            destination.Description = source.Description;
             // Same conversion as the new-instance map, so creating and updating a ServiceInterval
             // produce the same group id from the same input.
             destination.ServiceIntervalGroupID = this.Customizations.ConversionWithMapping<global::System.String, global::System.Int64>(typeof(global::VelsaRix.ShiftEntity.Core.Mapping.ShiftEntityConversions)).Invoke(source.ServiceIntervalGroup is null ? null : source.ServiceIntervalGroup.Value, "ServiceIntervalDTO.ServiceIntervalGroup.Value -> ServiceInterval.ServiceIntervalGroupID");
-            destination.CreateDate = (global::System.DateTimeOffset)source.CreateDate;
-            destination.LastSaveDate = (global::System.DateTimeOffset)source.LastSaveDate;
+            destination.CreateDate = source.CreateDate;
+            destination.LastSaveDate = source.LastSaveDate;
             destination.CreatedByUserID = global::ShiftMapper.ValueConverter.ParseOrNull<global::System.Int64>(source.CreatedByUserID, "ServiceIntervalDTO.CreatedByUserID -> ServiceInterval.CreatedByUserID");
             destination.LastSavedByUserID = global::ShiftMapper.ValueConverter.ParseOrNull<global::System.Int64>(source.LastSavedByUserID, "ServiceIntervalDTO.LastSavedByUserID -> ServiceInterval.LastSavedByUserID");
-            destination.IsDeleted = (global::System.Boolean)source.IsDeleted;
+            destination.IsDeleted = source.IsDeleted;
 
             return destination;
         }
@@ -255,14 +251,14 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
             if (source is null) throw new global::System.ArgumentNullException(nameof(source));
             return new global::VelsaRix.ADP.Menus.Data.Entities.ServiceIntervalGroup
             {
-                Name = (global::System.String?)source.Name,
+                Name = source.Name,
                 LabourCode = source.LabourCode,
                 LabourDescription = source.LabourDescription,
-                CreateDate = (global::System.DateTimeOffset)source.CreateDate,
-                LastSaveDate = (global::System.DateTimeOffset)source.LastSaveDate,
+                CreateDate = source.CreateDate,
+                LastSaveDate = source.LastSaveDate,
                 CreatedByUserID = global::ShiftMapper.ValueConverter.ParseOrNull<global::System.Int64>(source.CreatedByUserID, "ServiceIntervalGroupDTO.CreatedByUserID -> ServiceIntervalGroup.CreatedByUserID"),
                 LastSavedByUserID = global::ShiftMapper.ValueConverter.ParseOrNull<global::System.Int64>(source.LastSavedByUserID, "ServiceIntervalGroupDTO.LastSavedByUserID -> ServiceIntervalGroup.LastSavedByUserID"),
-                IsDeleted = (global::System.Boolean)source.IsDeleted
+                IsDeleted = source.IsDeleted
             };
         }
 
@@ -320,14 +316,14 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
 
             // As on create, every field is replaced from the DTO, including nulls for absent audit
             // ids.
-            destination.Name = (global::System.String?)source.Name;
+            destination.Name = source.Name;
             destination.LabourCode = source.LabourCode;
             destination.LabourDescription = source.LabourDescription;
-            destination.CreateDate = (global::System.DateTimeOffset)source.CreateDate;
-            destination.LastSaveDate = (global::System.DateTimeOffset)source.LastSaveDate;
+            destination.CreateDate = source.CreateDate;
+            destination.LastSaveDate = source.LastSaveDate;
             destination.CreatedByUserID = global::ShiftMapper.ValueConverter.ParseOrNull<global::System.Int64>(source.CreatedByUserID, "ServiceIntervalGroupDTO.CreatedByUserID -> ServiceIntervalGroup.CreatedByUserID");
             destination.LastSavedByUserID = global::ShiftMapper.ValueConverter.ParseOrNull<global::System.Int64>(source.LastSavedByUserID, "ServiceIntervalGroupDTO.LastSavedByUserID -> ServiceIntervalGroup.LastSavedByUserID");
-            destination.IsDeleted = (global::System.Boolean)source.IsDeleted;
+            destination.IsDeleted = source.IsDeleted;
 
             return destination;
         }

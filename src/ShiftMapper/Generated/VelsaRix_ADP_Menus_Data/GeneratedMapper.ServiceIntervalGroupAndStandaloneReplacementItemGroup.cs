@@ -30,8 +30,8 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
                     LabourDescription = source.LabourDescription,
                     CreateDate = source.CreateDate,
                     LastSaveDate = source.LastSaveDate,
-                    CreatedByUserID = source.CreatedByUserID.HasValue ? source.CreatedByUserID.Value.ToString() : (System.String)null,
-                    LastSavedByUserID = source.LastSavedByUserID.HasValue ? source.LastSavedByUserID.Value.ToString() : (System.String)null,
+                    CreatedByUserID = source.CreatedByUserID.HasValue ? source.CreatedByUserID.Value.ToString() : null,
+                    LastSavedByUserID = source.LastSavedByUserID.HasValue ? source.LastSavedByUserID.Value.ToString() : null,
                     IsDeleted = source.IsDeleted,
                 }));
         }

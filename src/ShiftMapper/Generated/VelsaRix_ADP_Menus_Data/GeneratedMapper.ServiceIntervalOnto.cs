@@ -123,7 +123,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
             destination.FullName = source.FullName;
             destination.ValueInMeter = source.ValueInMeter;
             destination.Description = source.Description;
-            destination.ServiceIntervalGroup = new VelsaRix.ShiftEntity.Model.Dtos.ShiftEntitySelectDTO{Value = ValueConverter.ToInvariantString<long>(source.ServiceIntervalGroupID), Text = source.ServiceIntervalGroup switch { null => (string)null, var navigation => navigation.Name } };
+            destination.ServiceIntervalGroup = new VelsaRix.ShiftEntity.Model.Dtos.ShiftEntitySelectDTO{Value = ValueConverter.ToInvariantString<long>(source.ServiceIntervalGroupID), Text = source.ServiceIntervalGroup switch { null => null, var navigation => navigation.Name } };
             destination.CreateDate = source.CreateDate;
             destination.LastSaveDate = source.LastSaveDate;
             destination.CreatedByUserID = ValueConverter.ToInvariantString<long>(source.CreatedByUserID);

@@ -29,10 +29,9 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
         {
             get
             {
-                // The explicit cast to Expression<Func<...>> forces the lambda to be an expression
-                // tree rather than a delegate, so EF Core can translate it to SQL instead of
-                // evaluating it in memory.
-                return this._ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_StandaloneReplacementItemGroup_To_VelsaRix_ADP_Models_Service_Cosmos_StandaloneReplacementItemGroupCosmosModel ?? (this._ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_StandaloneReplacementItemGroup_To_VelsaRix_ADP_Models_Service_Cosmos_StandaloneReplacementItemGroupCosmosModel = this.Customizations.Compose<global::VelsaRix.ADP.Menus.Data.Entities.StandaloneReplacementItemGroup, global::VelsaRix.ADP.Models.Service.Cosmos.StandaloneReplacementItemGroupCosmosModel>((global::System.Linq.Expressions.Expression<global::System.Func<global::VelsaRix.ADP.Menus.Data.Entities.StandaloneReplacementItemGroup, global::VelsaRix.ADP.Models.Service.Cosmos.StandaloneReplacementItemGroupCosmosModel>>)((source) => new global::VelsaRix.ADP.Models.Service.Cosmos.StandaloneReplacementItemGroupCosmosModel()
+                // Compose takes the lambda as an expression tree rather than a delegate, so EF Core
+                // can translate it to SQL instead of evaluating it in memory.
+                return this._ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_StandaloneReplacementItemGroup_To_VelsaRix_ADP_Models_Service_Cosmos_StandaloneReplacementItemGroupCosmosModel ?? (this._ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_StandaloneReplacementItemGroup_To_VelsaRix_ADP_Models_Service_Cosmos_StandaloneReplacementItemGroupCosmosModel = this.Customizations.Compose<global::VelsaRix.ADP.Menus.Data.Entities.StandaloneReplacementItemGroup, global::VelsaRix.ADP.Models.Service.Cosmos.StandaloneReplacementItemGroupCosmosModel>((source) => new global::VelsaRix.ADP.Models.Service.Cosmos.StandaloneReplacementItemGroupCosmosModel()
                 {
                     // The lowercase id property matches the document key name expected by the
                     // Cosmos model; the numeric key is stored as its string form.
@@ -41,7 +40,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
                     MenuCode = source.MenuCode,
                     LabourCode = source.LabourCode,
                     IsDeleted = source.IsDeleted
-                })));
+                }));
             }
         }
 
@@ -49,7 +48,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
         {
             get
             {
-                return this._ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_StandaloneReplacementItemGroup_To_VelsaRix_ADP_Models_Service_DuckDB_StandaloneReplacementItemGroupDuckDBModel ?? (this._ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_StandaloneReplacementItemGroup_To_VelsaRix_ADP_Models_Service_DuckDB_StandaloneReplacementItemGroupDuckDBModel = this.Customizations.Compose<global::VelsaRix.ADP.Menus.Data.Entities.StandaloneReplacementItemGroup, global::VelsaRix.ADP.Models.Service.DuckDB.StandaloneReplacementItemGroupDuckDBModel>((global::System.Linq.Expressions.Expression<global::System.Func<global::VelsaRix.ADP.Menus.Data.Entities.StandaloneReplacementItemGroup, global::VelsaRix.ADP.Models.Service.DuckDB.StandaloneReplacementItemGroupDuckDBModel>>)((source) => new global::VelsaRix.ADP.Models.Service.DuckDB.StandaloneReplacementItemGroupDuckDBModel()
+                return this._ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_StandaloneReplacementItemGroup_To_VelsaRix_ADP_Models_Service_DuckDB_StandaloneReplacementItemGroupDuckDBModel ?? (this._ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_StandaloneReplacementItemGroup_To_VelsaRix_ADP_Models_Service_DuckDB_StandaloneReplacementItemGroupDuckDBModel = this.Customizations.Compose<global::VelsaRix.ADP.Menus.Data.Entities.StandaloneReplacementItemGroup, global::VelsaRix.ADP.Models.Service.DuckDB.StandaloneReplacementItemGroupDuckDBModel>((source) => new global::VelsaRix.ADP.Models.Service.DuckDB.StandaloneReplacementItemGroupDuckDBModel()
                 {
                     // The analytics model keeps the raw numeric ID and also carries LastSaveDate,
                     // which the list and Cosmos projections leave out.
@@ -59,7 +58,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
                     LabourCode = source.LabourCode,
                     IsDeleted = source.IsDeleted,
                     LastSaveDate = source.LastSaveDate
-                })));
+                }));
             }
         }
 
@@ -153,7 +152,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
                 {
                     Value = ValueConverter.ToInvariantString<long>(source.BrandID)
                 } : null,
-                LabourRate = (decimal?)source.LabourRate,
+                LabourRate = source.LabourRate,
                 CreateDate = source.CreateDate,
                 LastSaveDate = source.LastSaveDate,
                 CreatedByUserID = ValueConverter.ToInvariantString<long>(source.CreatedByUserID),
@@ -194,7 +193,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
 
             return new global::VelsaRix.ADP.Menus.Shared.DTOs.VehicleModel.VehicleModelMenuDTO()
             {
-                LabourRate = (decimal?)source.LabourRate,
+                LabourRate = source.LabourRate,
                 BrandID = ValueConverter.ToInvariantString<long>(source.BrandID),
                 VehicleModelID = (_ShiftMapperValue_VelsaRix_ADP_Menus_Data_Entities_VehicleModel_To_VelsaRix_ADP_Menus_Shared_DTOs_VehicleModel_VehicleModelMenuDTO_VehicleModelID ?? (_ShiftMapperValue_VelsaRix_ADP_Menus_Data_Entities_VehicleModel_To_VelsaRix_ADP_Menus_Shared_DTOs_VehicleModel_VehicleModelMenuDTO_VehicleModelID = this.Customizations.Value<global::VelsaRix.ADP.Menus.Data.Entities.VehicleModel, global::VelsaRix.ADP.Menus.Shared.DTOs.VehicleModel.VehicleModelMenuDTO, string>("VehicleModelID")))(source),
                 VehicleModelName = (_ShiftMapperValue_VelsaRix_ADP_Menus_Data_Entities_VehicleModel_To_VelsaRix_ADP_Menus_Shared_DTOs_VehicleModel_VehicleModelMenuDTO_VehicleModelName ?? (_ShiftMapperValue_VelsaRix_ADP_Menus_Data_Entities_VehicleModel_To_VelsaRix_ADP_Menus_Shared_DTOs_VehicleModel_VehicleModelMenuDTO_VehicleModelName = this.Customizations.Value<global::VelsaRix.ADP.Menus.Data.Entities.VehicleModel, global::VelsaRix.ADP.Menus.Shared.DTOs.VehicleModel.VehicleModelMenuDTO, string>("VehicleModelName")))(source),

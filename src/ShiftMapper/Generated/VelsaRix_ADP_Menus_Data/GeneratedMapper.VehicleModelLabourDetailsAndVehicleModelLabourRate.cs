@@ -135,8 +135,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
         }
         public VelsaRix.ADP.Menus.Shared.DTOs.LabourDetails.LabourDetailsDTO? MapToLabourDetailsDTOOrNull(VelsaRix.ADP.Menus.Data.Entities.VehicleModelLabourDetails? source)
         {
-            // The explicit nullable cast gives both branches of the conditional the same type.
-            return source is null ? (VelsaRix.ADP.Menus.Shared.DTOs.LabourDetails.LabourDetailsDTO?)null : MapToLabourDetailsDTO(source);
+            return source is null ? null : MapToLabourDetailsDTO(source);
         }
         /// <summary>
         /// A null source returns null before the destination type is checked, so an unsupported
@@ -169,9 +168,9 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
             {
                 throw new ArgumentNullException(nameof(destination));
             }
-            ((VelsaRix.ADP.Menus.Shared.DTOs.LabourDetails.LabourDetailsDTO)destination).ServiceIntervalGroupID = ValueConverter.ToInvariantString<long>(source.ServiceIntervalGroupID);
-            ((VelsaRix.ADP.Menus.Shared.DTOs.LabourDetails.LabourDetailsDTO)destination).AllowedTime = source.AllowedTime;
-            ((VelsaRix.ADP.Menus.Shared.DTOs.LabourDetails.LabourDetailsDTO)destination).Consumable = source.Consumable;
+            destination.ServiceIntervalGroupID = ValueConverter.ToInvariantString<long>(source.ServiceIntervalGroupID);
+            destination.AllowedTime = source.AllowedTime;
+            destination.Consumable = source.Consumable;
             return destination;
         }
         /// <summary>
@@ -257,7 +256,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
         }
         public VelsaRix.ADP.Menus.Shared.DTOs.LabourRate.LabourRateByCountryDTO? MapToLabourRateByCountryDTOOrNull(VelsaRix.ADP.Menus.Data.Entities.VehicleModelLabourRate? source)
         {
-            return source is null ? (VelsaRix.ADP.Menus.Shared.DTOs.LabourRate.LabourRateByCountryDTO?)null : MapToLabourRateByCountryDTO(source);
+            return source is null ? null : MapToLabourRateByCountryDTO(source);
         }
         /// <summary>
         /// Null input returns null for any TDestination. A non-null source with an unsupported
