@@ -138,7 +138,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
 
             // VehicleModel is null only when VehicleModelID is null. If the navigation is not
             // loaded, the entry still carries the ID, and its Text is null.
-            var result = new MenuDTO
+            return new MenuDTO
             {
                 ID = ValueConverter.ToInvariantString<long>(source.ID),
                 BasicModelCode = source.BasicModelCode,
@@ -154,7 +154,6 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
                 LastSavedByUserID = ValueConverter.ToInvariantString<long>(source.LastSavedByUserID),
                 IsDeleted = source.IsDeleted,
             };
-            return result;
         }
         public MenuListDTO MapToMenuListDTO(Menu source)
         {
@@ -165,7 +164,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
             // these exact name strings. Renaming the DTO members without renaming the
             // registrations breaks this lookup. Each resolver is looked up on first use and then
             // cached in its field.
-            var result = new MenuListDTO
+            return new MenuListDTO
             {
                 ID = ValueConverter.ToInvariantString<long>(source.ID),
                 BasicModelCode = source.BasicModelCode,
@@ -174,7 +173,6 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
                 VehilceModel = (_ShiftMapperValue_VelsaRix_ADP_Menus_Data_Entities_Menu_To_VelsaRix_ADP_Menus_Shared_DTOs_Menu_MenuListDTO_VehilceModel ?? (_ShiftMapperValue_VelsaRix_ADP_Menus_Data_Entities_Menu_To_VelsaRix_ADP_Menus_Shared_DTOs_Menu_MenuListDTO_VehilceModel = Customizations.Value<Menu, MenuListDTO, string>("VehilceModel")))(source),
                 VariantsCount = (_ShiftMapperValue_VelsaRix_ADP_Menus_Data_Entities_Menu_To_VelsaRix_ADP_Menus_Shared_DTOs_Menu_MenuListDTO_VariantsCount ?? (_ShiftMapperValue_VelsaRix_ADP_Menus_Data_Entities_Menu_To_VelsaRix_ADP_Menus_Shared_DTOs_Menu_MenuListDTO_VariantsCount = Customizations.Value<Menu, MenuListDTO, int>("VariantsCount")))(source),
             };
-            return result;
         }
         public MenuDuckDBModel MapToMenuDuckDBModel(Menu source)
         {

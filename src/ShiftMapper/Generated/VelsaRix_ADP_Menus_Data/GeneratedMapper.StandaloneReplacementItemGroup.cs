@@ -15,7 +15,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
             if (source is null)
                 throw new global::System.ArgumentNullException(nameof(source));
 
-            var shiftMapperResult = new global::VelsaRix.ADP.Models.Service.Cosmos.StandaloneReplacementItemGroupCosmosModel
+            return new global::VelsaRix.ADP.Models.Service.Cosmos.StandaloneReplacementItemGroupCosmosModel
             {
                 // Cosmos document ids are strings, so the numeric ID is converted to text here;
                 // for example ID 42 becomes id "42". Any other code that looks documents up by id
@@ -27,8 +27,6 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
                 IsDeleted = source.IsDeleted,
                 StandaloneReplacementItemGroupID = (_ShiftMapperValue_VelsaRix_ADP_Menus_Data_Entities_StandaloneReplacementItemGroup_To_VelsaRix_ADP_Models_Service_Cosmos_StandaloneReplacementItemGroupCosmosModel_StandaloneReplacementItemGroupID ?? (_ShiftMapperValue_VelsaRix_ADP_Menus_Data_Entities_StandaloneReplacementItemGroup_To_VelsaRix_ADP_Models_Service_Cosmos_StandaloneReplacementItemGroupCosmosModel_StandaloneReplacementItemGroupID = Customizations.Value<global::VelsaRix.ADP.Menus.Data.Entities.StandaloneReplacementItemGroup, global::VelsaRix.ADP.Models.Service.Cosmos.StandaloneReplacementItemGroupCosmosModel, long>("StandaloneReplacementItemGroupID")))(source),
             };
-
-            return shiftMapperResult;
         }
 
         /// <summary>
@@ -40,7 +38,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
             if (source is null)
                 throw new global::System.ArgumentNullException(nameof(source));
 
-            var shiftMapperResult = new global::VelsaRix.ADP.Models.Service.DuckDB.StandaloneReplacementItemGroupDuckDBModel
+            return new global::VelsaRix.ADP.Models.Service.DuckDB.StandaloneReplacementItemGroupDuckDBModel
             {
                 // Unlike the Cosmos model, this record keeps ID numeric and also carries
                 // LastSaveDate. It has no separate StandaloneReplacementItemGroupID member.
@@ -51,8 +49,6 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
                 IsDeleted = source.IsDeleted,
                 LastSaveDate = source.LastSaveDate,
             };
-
-            return shiftMapperResult;
         }
 
         public TDestination Map<TDestination>(global::VelsaRix.ADP.Menus.Data.Entities.StandaloneReplacementItemGroup source)

@@ -160,10 +160,9 @@ internal sealed partial class GeneratedMapper : ShiftMapperBase, IMapper
     {
         // For a null source this returns null before any type check runs. An unsupported
         // TDestination therefore only throws when the source is not null.
-        var result = default(TDestination)!;
         // This early return must stay ahead of the type checks. Otherwise a null source would
         // reach the Map calls below, and those throw ArgumentNullException.
-        if (source is null) return result;
+        if (source is null) return default!;
         if (typeof(TDestination) == typeof(global::VelsaRix.ADP.Menus.Data.Entities.VehicleModel))
             return (TDestination)(object)MapToVehicleModel(source);
 
