@@ -17,7 +17,7 @@ using VelsaRix.ADP.Menus.Shared.DTOs.StandaloneReplacementItemGroup;
 using VelsaRix.ADP.Menus.Shared.DTOs.VehicleModel;
 using VelsaRix.ADP.Models.Service.Cosmos;
 using VelsaRix.ADP.Models.Service.DuckDB;
-using DataS = VelsaRix.ADP.Menus.Data;
+using DataServices = VelsaRix.ADP.Menus.Data.DataServices;
 using ShiftCore = VelsaRix.ShiftEntity.Core;
 
 namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
@@ -138,7 +138,7 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
         /// From here on the fields are expression trees. A query can use them in its Select, so the
         /// database builds the result shape and reads only the columns the expression touches.
         /// </summary>
-        private Expression<Func<DataS.DataServices.MenuPartUnitPrice, StockUnitPriceDTO>> _ShiftMapperProjection_VelsaRix_ADP_Menus_Data_DataServices_MenuPartUnitPrice_To_VelsaRix_ADP_Menus_Shared_DTOs_Menu_StockUnitPriceDTO;
+        private Expression<Func<DataServices.MenuPartUnitPrice, StockUnitPriceDTO>> _ShiftMapperProjection_VelsaRix_ADP_Menus_Data_DataServices_MenuPartUnitPrice_To_VelsaRix_ADP_Menus_Shared_DTOs_Menu_StockUnitPriceDTO;
         /// <summary>
         /// Source and destination are the same entity type. A query can then shape BrandMapping
         /// rows through the mapper in the same way as the DTO and model projections below.

@@ -2,7 +2,7 @@
 #nullable disable
 using System.Diagnostics.CodeAnalysis;
 using ShiftMapper;
-using ADP = VelsaRix.ADP.Menus.Data.DataServices;
+using DataServices = VelsaRix.ADP.Menus.Data.DataServices;
 using BrandMapping = VelsaRix.ADP.Menus.Data.Entities.BrandMapping;
 using BrandMappingDTO = VelsaRix.ADP.Menus.Shared.DTOs.BrandMapping.BrandMappingDTO;
 using LabourRateMapping = VelsaRix.ADP.Menus.Data.Entities.LabourRateMapping;
@@ -16,13 +16,11 @@ using MenuLabourDetails = VelsaRix.ADP.Menus.Data.Entities.MenuLabourDetails;
 using MenuPeriodicAvailability = VelsaRix.ADP.Menus.Data.Entities.MenuPeriodicAvailability;
 using MenuVariant = VelsaRix.ADP.Menus.Data.Entities.MenuVariant;
 using MenuVariantDTO = VelsaRix.ADP.Menus.Shared.DTOs.MenuVariant.MenuVariantDTO;
-using MenuVariantEntity = VelsaRix.ADP.Menus.Data.Entities.MenuVariant;
 using MenuVariantLabourRate = VelsaRix.ADP.Menus.Data.Entities.MenuVariantLabourRate;
 using MenuVersion = VelsaRix.ADP.Menus.Data.Entities.MenuVersion;
 using MenuVersionDTO = VelsaRix.ADP.Menus.Shared.DTOs.MenuVersion.MenuVersionDTO;
 using ReplacementItem = VelsaRix.ADP.Menus.Data.Entities.ReplacementItem;
 using ReplacementItemDTO = VelsaRix.ADP.Menus.Shared.DTOs.ReplcamentItem.ReplacementItemDTO;
-using ReplacementItemEntity = VelsaRix.ADP.Menus.Data.Entities.ReplacementItem;
 using ReplacementItemServiceIntervalGroup = VelsaRix.ADP.Menus.Data.Entities.ReplacementItemServiceIntervalGroup;
 using ReplacementItemVehicleModel = VelsaRix.ADP.Menus.Data.Entities.ReplacementItemVehicleModel;
 using ServiceInterval = VelsaRix.ADP.Menus.Data.Entities.ServiceInterval;
@@ -34,7 +32,6 @@ using StandaloneReplacementItemGroupDTO = VelsaRix.ADP.Menus.Shared.DTOs.Standal
 using Tag = VelsaRix.ShiftEntity.Core.Tagging.Tag;
 using VehicleModel = VelsaRix.ADP.Menus.Data.Entities.VehicleModel;
 using VehicleModelDTO = VelsaRix.ADP.Menus.Shared.DTOs.VehicleModel.VehicleModelDTO;
-using VehicleModelEntity = VelsaRix.ADP.Menus.Data.Entities.VehicleModel;
 using VehicleModelLabourDetails = VelsaRix.ADP.Menus.Data.Entities.VehicleModelLabourDetails;
 using VehicleModelLabourRate = VelsaRix.ADP.Menus.Data.Entities.VehicleModelLabourRate;
 
@@ -60,7 +57,7 @@ internal sealed partial class GeneratedMapper : ShiftMapperBase, IMapper
         // IQueryable<TSource> cannot be cast straight to a closed IQueryable type. For example,
         // ProjectTo<Menu, MenuDTO>(menus) matches the Menu test and calls
         // ProjectTo<MenuDTO>(IQueryable<Menu>).
-        if (typeof(TSource) == typeof(ADP.MenuPartUnitPrice)) return ProjectTo<TDestination>((global::System.Linq.IQueryable<ADP.MenuPartUnitPrice>)(object)source);
+        if (typeof(TSource) == typeof(DataServices.MenuPartUnitPrice)) return ProjectTo<TDestination>((global::System.Linq.IQueryable<DataServices.MenuPartUnitPrice>)(object)source);
         if (typeof(TSource) == typeof(BrandMapping)) return ProjectTo<TDestination>((global::System.Linq.IQueryable<BrandMapping>)(object)source);
         if (typeof(TSource) == typeof(LabourRateMapping)) return ProjectTo<TDestination>((global::System.Linq.IQueryable<LabourRateMapping>)(object)source);
         if (typeof(TSource) == typeof(Menu)) return ProjectTo<TDestination>((global::System.Linq.IQueryable<Menu>)(object)source);
@@ -69,8 +66,6 @@ internal sealed partial class GeneratedMapper : ShiftMapperBase, IMapper
         if (typeof(TSource) == typeof(MenuItemPartCountryPrice)) return ProjectTo<TDestination>((global::System.Linq.IQueryable<MenuItemPartCountryPrice>)(object)source);
         if (typeof(TSource) == typeof(MenuLabourDetails)) return ProjectTo<TDestination>((global::System.Linq.IQueryable<MenuLabourDetails>)(object)source);
         if (typeof(TSource) == typeof(MenuPeriodicAvailability)) return ProjectTo<TDestination>((global::System.Linq.IQueryable<MenuPeriodicAvailability>)(object)source);
-        // MenuVariantEntity is an alias for this same entity type, so this one branch covers both
-        // names.
         if (typeof(TSource) == typeof(MenuVariant)) return ProjectTo<TDestination>((global::System.Linq.IQueryable<MenuVariant>)(object)source);
         if (typeof(TSource) == typeof(MenuVariantLabourRate)) return ProjectTo<TDestination>((global::System.Linq.IQueryable<MenuVariantLabourRate>)(object)source);
         if (typeof(TSource) == typeof(MenuVersion)) return ProjectTo<TDestination>((global::System.Linq.IQueryable<MenuVersion>)(object)source);
@@ -81,8 +76,6 @@ internal sealed partial class GeneratedMapper : ShiftMapperBase, IMapper
         if (typeof(TSource) == typeof(MenuDTO)) return ProjectTo<TDestination>((global::System.Linq.IQueryable<MenuDTO>)(object)source);
         if (typeof(TSource) == typeof(MenuVariantDTO)) return ProjectTo<TDestination>((global::System.Linq.IQueryable<MenuVariantDTO>)(object)source);
         if (typeof(TSource) == typeof(MenuVersionDTO)) return ProjectTo<TDestination>((global::System.Linq.IQueryable<MenuVersionDTO>)(object)source);
-        // ReplacementItemEntity is an alias for this same entity type, so this one branch covers
-        // both names.
         if (typeof(TSource) == typeof(ReplacementItem)) return ProjectTo<TDestination>((global::System.Linq.IQueryable<ReplacementItem>)(object)source);
         if (typeof(TSource) == typeof(ReplacementItemServiceIntervalGroup)) return ProjectTo<TDestination>((global::System.Linq.IQueryable<ReplacementItemServiceIntervalGroup>)(object)source);
         if (typeof(TSource) == typeof(ReplacementItemVehicleModel)) return ProjectTo<TDestination>((global::System.Linq.IQueryable<ReplacementItemVehicleModel>)(object)source);
@@ -93,8 +86,6 @@ internal sealed partial class GeneratedMapper : ShiftMapperBase, IMapper
         if (typeof(TSource) == typeof(ServiceInterval)) return ProjectTo<TDestination>((global::System.Linq.IQueryable<ServiceInterval>)(object)source);
         if (typeof(TSource) == typeof(ServiceIntervalGroup)) return ProjectTo<TDestination>((global::System.Linq.IQueryable<ServiceIntervalGroup>)(object)source);
         if (typeof(TSource) == typeof(StandaloneReplacementItemGroup)) return ProjectTo<TDestination>((global::System.Linq.IQueryable<StandaloneReplacementItemGroup>)(object)source);
-        // VehicleModelEntity is an alias for this same entity type, so this one branch covers both
-        // names.
         if (typeof(TSource) == typeof(VehicleModel)) return ProjectTo<TDestination>((global::System.Linq.IQueryable<VehicleModel>)(object)source);
         if (typeof(TSource) == typeof(VehicleModelLabourDetails)) return ProjectTo<TDestination>((global::System.Linq.IQueryable<VehicleModelLabourDetails>)(object)source);
         if (typeof(TSource) == typeof(VehicleModelLabourRate)) return ProjectTo<TDestination>((global::System.Linq.IQueryable<VehicleModelLabourRate>)(object)source);

@@ -75,26 +75,26 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
                 // Built once and cached; Compose may merge registered customizations into this
                 // member-by-member copy, and no nested bindings are added.
                 return _ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_ReplacementItem_To_VelsaRix_ADP_Menus_Data_Entities_ReplacementItem ??= Customizations.Compose<VelsaRix.ADP.Menus.Data.Entities.ReplacementItem, VelsaRix.ADP.Menus.Data.Entities.ReplacementItem>(
-                    value0 => new VelsaRix.ADP.Menus.Data.Entities.ReplacementItem
+                    source => new VelsaRix.ADP.Menus.Data.Entities.ReplacementItem
                     {
-                        Name = value0.Name,
-                        FriendlyName = value0.FriendlyName,
-                        Type = value0.Type,
-                        AllowMultiplePartNumbers = value0.AllowMultiplePartNumbers,
-                        DefaultPartPriceMarginPercentage = value0.DefaultPartPriceMarginPercentage,
-                        StandaloneOperationCode = value0.StandaloneOperationCode,
-                        StandaloneLabourCode = value0.StandaloneLabourCode,
-                        StandaloneReplacementItemGroupID = value0.StandaloneReplacementItemGroupID,
-                        StandaloneReplacementItemGroup = value0.StandaloneReplacementItemGroup,
-                        ReplacementItemServiceIntervalGroups = value0.ReplacementItemServiceIntervalGroups,
-                        ReplacementItemVehicleModels = value0.ReplacementItemVehicleModels,
-                        LastReplicationStamp = value0.LastReplicationStamp,
-                        LastReplicationDate = value0.LastReplicationDate,
-                        CreateDate = value0.CreateDate,
-                        LastSaveDate = value0.LastSaveDate,
-                        CreatedByUserID = value0.CreatedByUserID,
-                        LastSavedByUserID = value0.LastSavedByUserID,
-                        IsDeleted = value0.IsDeleted,
+                        Name = source.Name,
+                        FriendlyName = source.FriendlyName,
+                        Type = source.Type,
+                        AllowMultiplePartNumbers = source.AllowMultiplePartNumbers,
+                        DefaultPartPriceMarginPercentage = source.DefaultPartPriceMarginPercentage,
+                        StandaloneOperationCode = source.StandaloneOperationCode,
+                        StandaloneLabourCode = source.StandaloneLabourCode,
+                        StandaloneReplacementItemGroupID = source.StandaloneReplacementItemGroupID,
+                        StandaloneReplacementItemGroup = source.StandaloneReplacementItemGroup,
+                        ReplacementItemServiceIntervalGroups = source.ReplacementItemServiceIntervalGroups,
+                        ReplacementItemVehicleModels = source.ReplacementItemVehicleModels,
+                        LastReplicationStamp = source.LastReplicationStamp,
+                        LastReplicationDate = source.LastReplicationDate,
+                        CreateDate = source.CreateDate,
+                        LastSaveDate = source.LastSaveDate,
+                        CreatedByUserID = source.CreatedByUserID,
+                        LastSavedByUserID = source.LastSavedByUserID,
+                        IsDeleted = source.IsDeleted,
                     },
                     Array.Empty<MapCustomizations.NestedBinding>()
                 );
