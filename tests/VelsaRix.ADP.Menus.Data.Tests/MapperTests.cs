@@ -94,7 +94,7 @@ public class MapperTests
     [Fact]
     public void MapFromObject()
     {
-        Assert.Equal("7", Mapper.Map<ServiceIntervalListDTO>((object)Interval()).ID);
+        Assert.Equal("7", Mapper.Map<ServiceIntervalListDTO>(Interval()).ID);
     }
 
     [Fact]

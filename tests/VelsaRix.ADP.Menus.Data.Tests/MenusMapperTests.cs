@@ -124,6 +124,6 @@ public class MenusMapperTests
         var menus = Mapper.ProjectTo<Menu, MenuListDTO>(read.Menus).ToList();
 
         Assert.Equal("Minor", intervals.Single().ServiceIntervalGroupName);
-        Assert.Equal((2, (string?)null), (menus.Single().VariantsCount, menus.Single().VehilceModel));
+        Assert.Equal((2, null), (menus.Single().VariantsCount, menus.Single().VehilceModel));
     }
 }

@@ -24,10 +24,10 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
             if (source is null) throw new global::System.ArgumentNullException(nameof(source));
             return new global::VelsaRix.ADP.Models.Service.DuckDB.ReplacementItemVehicleModelDuckDBModel
                             {
-                                ID = (global::System.Int64)source.ID
-                                , ReplacementItemID = (global::System.Int64)source.ReplacementItemID
-                                , IsDeleted = (global::System.Boolean)source.IsDeleted
-                                , LastSaveDate = (global::System.DateTimeOffset)source.LastSaveDate
+                                ID = source.ID
+                                , ReplacementItemID = source.ReplacementItemID
+                                , IsDeleted = source.IsDeleted
+                                , LastSaveDate = source.LastSaveDate
                             };
         }
         public TDestination Map<TDestination>(global::VelsaRix.ADP.Menus.Data.Entities.ReplacementItemVehicleModel source)
@@ -71,20 +71,20 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
         {
             if (source is null) throw new global::System.ArgumentNullException(nameof(source));
             if (destination is null) throw new global::System.ArgumentNullException(nameof(destination));
-            destination.ID = (global::System.Int64)source.ID;
-            destination.ReplacementItemID = (global::System.Int64)source.ReplacementItemID;
-            destination.IsDeleted = (global::System.Boolean)source.IsDeleted;
-            destination.LastSaveDate = (global::System.DateTimeOffset)source.LastSaveDate;
+            destination.ID = source.ID;
+            destination.ReplacementItemID = source.ReplacementItemID;
+            destination.IsDeleted = source.IsDeleted;
+            destination.LastSaveDate = source.LastSaveDate;
             return destination;
         }
         private global::System.Linq.Expressions.Expression<global::System.Func<global::VelsaRix.ADP.Menus.Data.Entities.ReplacementItemVehicleModel, global::VelsaRix.ADP.Models.Service.DuckDB.ReplacementItemVehicleModelDuckDBModel>> ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_ReplacementItemVehicleModel_To_VelsaRix_ADP_Models_Service_DuckDB_ReplacementItemVehicleModelDuckDBModel
         {
             get => _ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_ReplacementItemVehicleModel_To_VelsaRix_ADP_Models_Service_DuckDB_ReplacementItemVehicleModelDuckDBModel ?? (_ShiftMapperProjection_VelsaRix_ADP_Menus_Data_Entities_ReplacementItemVehicleModel_To_VelsaRix_ADP_Models_Service_DuckDB_ReplacementItemVehicleModelDuckDBModel = Customizations.Compose<global::VelsaRix.ADP.Menus.Data.Entities.ReplacementItemVehicleModel, global::VelsaRix.ADP.Models.Service.DuckDB.ReplacementItemVehicleModelDuckDBModel>(source => new global::VelsaRix.ADP.Models.Service.DuckDB.ReplacementItemVehicleModelDuckDBModel
                             {
-                                ID = (global::System.Int64)source.ID
-                                , ReplacementItemID = (global::System.Int64)source.ReplacementItemID
-                                , IsDeleted = (global::System.Boolean)source.IsDeleted
-                                , LastSaveDate = (global::System.DateTimeOffset)source.LastSaveDate
+                                ID = source.ID
+                                , ReplacementItemID = source.ReplacementItemID
+                                , IsDeleted = source.IsDeleted
+                                , LastSaveDate = source.LastSaveDate
                             }, System.Array.Empty<ShiftMapper.MapCustomizations.NestedBinding>()));
         }
         public global::System.Linq.IQueryable<TDestination> ProjectTo<TDestination>(global::System.Linq.IQueryable<global::VelsaRix.ADP.Menus.Data.Entities.ReplacementItemVehicleModel> source)
@@ -98,53 +98,53 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
             if (source is null) throw new global::System.ArgumentNullException(nameof(source));
             return new global::VelsaRix.ADP.Menus.Data.Entities.ServiceInterval
                             {
-                                Code = (global::System.String?)source.Code
-                                , FullName = (global::System.String?)source.FullName
-                                , ValueInMeter = (global::System.Int32)source.ValueInMeter
-                                , Description = (global::System.String?)source.Description
+                                Code = source.Code
+                                , FullName = source.FullName
+                                , ValueInMeter = source.ValueInMeter
+                                , Description = source.Description
                                 , ServiceIntervalGroupID = source.ServiceIntervalGroupID
                                 , ServiceIntervalGroup = source.ServiceIntervalGroup
                                 , MenuPeriodicAvailabilities = source.MenuPeriodicAvailabilities
                                 , LastReplicationStamp = source.LastReplicationStamp
                                 , LastReplicationDate = source.LastReplicationDate
-                                , CreateDate = (global::System.DateTimeOffset)source.CreateDate
-                                , LastSaveDate = (global::System.DateTimeOffset)source.LastSaveDate
+                                , CreateDate = source.CreateDate
+                                , LastSaveDate = source.LastSaveDate
                                 , CreatedByUserID = source.CreatedByUserID
                                 , LastSavedByUserID = source.LastSavedByUserID
-                                , IsDeleted = (global::System.Boolean)source.IsDeleted
+                                , IsDeleted = source.IsDeleted
                             };
         }
         public global::VelsaRix.ADP.Menus.Shared.DTOs.ServiceInterval.ServiceIntervalDTO MapToServiceIntervalDTO(global::VelsaRix.ADP.Menus.Data.Entities.ServiceInterval source)
         {
             if (source is null) throw new global::System.ArgumentNullException(nameof(source));
-            global::VelsaRix.ADP.Menus.Shared.DTOs.ServiceInterval.ServiceIntervalDTO destination_1 = new global::VelsaRix.ADP.Menus.Shared.DTOs.ServiceInterval.ServiceIntervalDTO();
-            destination_1.ID = ValueConverter.ToInvariantString((global::System.Int64)source.ID);
-            destination_1.Code = (global::System.String?)source.Code;
-            destination_1.FullName = (global::System.String?)source.FullName;
-            destination_1.ValueInMeter = (global::System.Int32?)source.ValueInMeter;
-            destination_1.Description = (global::System.String?)source.Description;
-            destination_1.ServiceIntervalGroup = new global::VelsaRix.ShiftEntity.Model.Dtos.ShiftEntitySelectDTO
+            global::VelsaRix.ADP.Menus.Shared.DTOs.ServiceInterval.ServiceIntervalDTO destination = new global::VelsaRix.ADP.Menus.Shared.DTOs.ServiceInterval.ServiceIntervalDTO();
+            destination.ID = ValueConverter.ToInvariantString(source.ID);
+            destination.Code = source.Code;
+            destination.FullName = source.FullName;
+            destination.ValueInMeter = source.ValueInMeter;
+            destination.Description = source.Description;
+            destination.ServiceIntervalGroup = new global::VelsaRix.ShiftEntity.Model.Dtos.ShiftEntitySelectDTO
                             {
                                 Value = ValueConverter.ToInvariantString<global::System.Int64>(source.ServiceIntervalGroupID)
                                 , Text = source.ServiceIntervalGroup == null ? null : source.ServiceIntervalGroup.Name
                             };
-            destination_1.CreateDate = (global::System.DateTimeOffset)source.CreateDate;
-            destination_1.LastSaveDate = (global::System.DateTimeOffset)source.LastSaveDate;
-            destination_1.CreatedByUserID = ValueConverter.ToInvariantString(source.CreatedByUserID);
-            destination_1.LastSavedByUserID = ValueConverter.ToInvariantString(source.LastSavedByUserID);
-            destination_1.IsDeleted = (global::System.Boolean)source.IsDeleted;
-            return destination_1;
+            destination.CreateDate = source.CreateDate;
+            destination.LastSaveDate = source.LastSaveDate;
+            destination.CreatedByUserID = ValueConverter.ToInvariantString(source.CreatedByUserID);
+            destination.LastSavedByUserID = ValueConverter.ToInvariantString(source.LastSavedByUserID);
+            destination.IsDeleted = source.IsDeleted;
+            return destination;
         }
         public global::VelsaRix.ADP.Menus.Shared.DTOs.ServiceInterval.ServiceIntervalListDTO MapToServiceIntervalListDTO(global::VelsaRix.ADP.Menus.Data.Entities.ServiceInterval source)
         {
             if (source is null) throw new global::System.ArgumentNullException(nameof(source));
             global::VelsaRix.ADP.Menus.Shared.DTOs.ServiceInterval.ServiceIntervalListDTO destination = new global::VelsaRix.ADP.Menus.Shared.DTOs.ServiceInterval.ServiceIntervalListDTO();
-            destination.ID = ValueConverter.ToInvariantString((global::System.Int64)source.ID);
-            destination.Code = (global::System.String?)source.Code;
-            destination.FullName = (global::System.String?)source.FullName;
-            destination.ValueInMeter = (global::System.Int32)source.ValueInMeter;
-            destination.Description = (global::System.String?)source.Description;
-            destination.IsDeleted = (global::System.Boolean)source.IsDeleted;
+            destination.ID = ValueConverter.ToInvariantString(source.ID);
+            destination.Code = source.Code;
+            destination.FullName = source.FullName;
+            destination.ValueInMeter = source.ValueInMeter;
+            destination.Description = source.Description;
+            destination.IsDeleted = source.IsDeleted;
             destination.ServiceIntervalGroupName = (_ShiftMapperValue_VelsaRix_ADP_Menus_Data_Entities_ServiceInterval_To_VelsaRix_ADP_Menus_Shared_DTOs_ServiceInterval_ServiceIntervalListDTO_ServiceIntervalGroupName ?? (_ShiftMapperValue_VelsaRix_ADP_Menus_Data_Entities_ServiceInterval_To_VelsaRix_ADP_Menus_Shared_DTOs_ServiceInterval_ServiceIntervalListDTO_ServiceIntervalGroupName = Customizations.Value<global::VelsaRix.ADP.Menus.Data.Entities.ServiceInterval, global::VelsaRix.ADP.Menus.Shared.DTOs.ServiceInterval.ServiceIntervalListDTO, global::System.String?>("ServiceIntervalGroupName")))(source);
             return destination;
         }
@@ -153,12 +153,12 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
             if (source is null) throw new global::System.ArgumentNullException(nameof(source));
             return new global::VelsaRix.ADP.Models.Service.Cosmos.ServiceIntervalCosmosModel
                             {
-                                id = ValueConverter.ToInvariantString((global::System.Int64)source.ID)
-                                , Code = (global::System.String?)source.Code
-                                , Description = (global::System.String?)source.Description
-                                , ValueInMeter = (global::System.Int32)source.ValueInMeter
+                                id = ValueConverter.ToInvariantString(source.ID)
+                                , Code = source.Code
+                                , Description = source.Description
+                                , ValueInMeter = source.ValueInMeter
                                 , ServiceIntervalGroupID = source.ServiceIntervalGroupID
-                                , IsDeleted = (global::System.Boolean)source.IsDeleted
+                                , IsDeleted = source.IsDeleted
                                 , ServiceIntervalID = (_ShiftMapperValue_VelsaRix_ADP_Menus_Data_Entities_ServiceInterval_To_VelsaRix_ADP_Models_Service_Cosmos_ServiceIntervalCosmosModel_ServiceIntervalID ?? (_ShiftMapperValue_VelsaRix_ADP_Menus_Data_Entities_ServiceInterval_To_VelsaRix_ADP_Models_Service_Cosmos_ServiceIntervalCosmosModel_ServiceIntervalID = Customizations.Value<global::VelsaRix.ADP.Menus.Data.Entities.ServiceInterval, global::VelsaRix.ADP.Models.Service.Cosmos.ServiceIntervalCosmosModel, global::System.Int64>("ServiceIntervalID")))(source)
                             };
         }
@@ -167,13 +167,13 @@ namespace ShiftMapper.Generated.VelsaRix_ADP_Menus_Data
             if (source is null) throw new global::System.ArgumentNullException(nameof(source));
             return new global::VelsaRix.ADP.Models.Service.DuckDB.ServiceIntervalDuckDBModel
                             {
-                                ID = (global::System.Int64)source.ID
-                                , Code = (global::System.String?)source.Code
-                                , Description = (global::System.String?)source.Description
-                                , ValueInMeter = (global::System.Int32)source.ValueInMeter
+                                ID = source.ID
+                                , Code = source.Code
+                                , Description = source.Description
+                                , ValueInMeter = source.ValueInMeter
                                 , ServiceIntervalGroupID = source.ServiceIntervalGroupID
-                                , IsDeleted = (global::System.Boolean)source.IsDeleted
-                                , LastSaveDate = (global::System.DateTimeOffset)source.LastSaveDate
+                                , IsDeleted = source.IsDeleted
+                                , LastSaveDate = source.LastSaveDate
                             };
         }
         public TDestination Map<TDestination>(global::VelsaRix.ADP.Menus.Data.Entities.ServiceInterval source)
